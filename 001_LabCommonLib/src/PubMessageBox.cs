@@ -1,0 +1,9 @@
+using System.Windows.Forms;
+
+
+namespace Lab.CommonLib
+{
+    class PubMessageBox
+    {
+    }
+}

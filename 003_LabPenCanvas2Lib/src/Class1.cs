@@ -1,0 +1,6 @@
+namespace Lab.PenCanvas2Lib
+{
+    public class Class1
+    {
+    }
+}

@@ -1,0 +1,12 @@
+namespace Lab.PenCanvas2Lib
+{
+
+public enum DeviceType
+{
+    Single,
+
+    Multi,
+
+    NW
+}
+}

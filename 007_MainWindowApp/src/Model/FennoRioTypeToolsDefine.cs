@@ -1,0 +1,9 @@
+namespace MainWindowApp.Model
+{
+    public enum FennoRioTypeToolsDefine
+    {
+        Pen,
+        Brush,
+        Highlighter,
+    }
+}

@@ -1,0 +1,23 @@
+using Lab.PenCanvas2Lib;
+using System.Windows.Media;
+
+namespace MainWindowApp.Model
+{
+    public class ToolbarMeunProperty
+    {
+        private Color selectedColor;
+        private FennoRioTypeToolsDefine selectedFennoRioTypeToolsDefine;
+        private int selectedThickness;
+        public ToolbarMeunProperty(Color _color, FennoRioTypeToolsDefine _pentype, int _thickness)
+        {
+            this.selectedColor = _color;
+            this.selectedFennoRioTypeToolsDefine = _pentype;
+            this.selectedThickness = _thickness;
+        }
+
+        public Color SelectedColor { get => selectedColor; set => selectedColor = value; }
+        public FennoRioTypeToolsDefine SelectedFennoRioTypeToolsDefine { get => selectedFennoRioTypeToolsDefine; set => selectedFennoRioTypeToolsDefine = value; }
+        public int SelectedThickness { get => selectedThickness; set => selectedThickness = value; }
+    }
+
+}
