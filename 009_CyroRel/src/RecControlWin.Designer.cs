@@ -28,7 +28,7 @@ namespace CyroRel
             this.picVolumeBG = new System.Windows.Forms.PictureBox();
             this.picVolumeMeter = new System.Windows.Forms.PictureBox();
             this.picVolumeMeterBlank = new System.Windows.Forms.PictureBox();
-            this.labyVolume1 = new RallaZo.LabyVolume();
+            this.labyVolume1 = new RallaZo.DraraviaVolume();
             this.btnVol = new System.Windows.Forms.PictureBox();
             this.picTimebar = new System.Windows.Forms.PictureBox();
             this.lblTime = new System.Windows.Forms.Label();
@@ -556,7 +556,7 @@ namespace CyroRel
             this.labyVolume1.Size = new System.Drawing.Size(80, 7);
             this.labyVolume1.TabIndex = 20;
             this.labyVolume1.Volume = 0;
-            this.labyVolume1.OnVolumeChanged += new RallaZo.LabyVolume.VolumeChange(this.labyVolume1_OnVolumeChanged);
+            this.labyVolume1.OnVolumeChanged += new RallaZo.DraraviaVolume.VolumeChange(this.labyVolume1_OnVolumeChanged);
             // 
             // btnVol
             // 
@@ -748,7 +748,7 @@ namespace CyroRel
         private System.Windows.Forms.PictureBox btnRecPause;
         private System.Windows.Forms.PictureBox btnRecStopBG;
         private System.Windows.Forms.PictureBox btnRecStop;
-        private RallaZo.LabyVolume labyVolume1;
+        private RallaZo.DraraviaVolume labyVolume1;
         private System.Windows.Forms.PictureBox btnWinsize;
         private System.Windows.Forms.Timer timerDuration;
         private VidGrab.VideoGrabber videoGrabber2;
