@@ -485,6 +485,13 @@ namespace VidGrabWPF
         }
 
         [Browsable(true)]
+        public TAspectRatio Display_AspectRatio
+        {
+            get { return m_VideoGrabber.GetDisplayAspectRatio(0); }
+            set { m_VideoGrabber.SetDisplayAspectRatio(0, value); }
+        }
+
+        [Browsable(true)]
         public bool Display_AutoSize
         {
             get { return m_VideoGrabber.GetDisplayAutoSize(0); }
