@@ -7,6 +7,8 @@ public enum DeviceType
 
     Multi,
 
-    NW
+    NW,
+
+    Mouse
 }
 }

@@ -65,6 +65,9 @@ namespace Lab.PenCanvas2Lib
         Hide,
         Next,
         Line,
-        Eraser
+        Eraser,
+
+        NORMAL = NonPressureCurve,
+        BRUSH = PressureCurve
     }
 }

@@ -7,7 +7,6 @@ using System.Windows;
 using System.Windows.Media.Imaging;
 using System.Windows.Controls;
 using System.Xml.Linq;
-using Wgssp = Lab.PenCanvas2Lib.Wintab.WgsspMethod;
 
 namespace Lab.PenCanvas2Lib.Note
 {

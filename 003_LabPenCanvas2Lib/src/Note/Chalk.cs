@@ -8,8 +8,6 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Media.Imaging;
 using System.Xml.Linq;
-using Lab.PenCanvas2Lib.Wintab;
-using Wgssp = Lab.PenCanvas2Lib.Wintab.WgsspMethod;
 
 namespace Lab.PenCanvas2Lib.Note
 {
