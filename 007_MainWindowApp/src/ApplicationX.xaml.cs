@@ -25,6 +25,7 @@ namespace MainWindowApp
             {
                 //Shut down the second copy of the application
                 Application.Current.Shutdown();
+                return;
             }
 
             for(int i = 0; i + 1 < e.Args.Length; i+=2)

@@ -14,7 +14,6 @@ using GalaSoft.MvvmLight.Messaging;
 
 using log4net;
 
-using Lab.PenCanvas2Lib.DTOModel;
 
 using MainWindowApp.Model;
 using MainWindowApp.Template;

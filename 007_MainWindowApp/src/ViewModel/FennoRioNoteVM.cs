@@ -16,16 +16,13 @@ using MainWindowApp.View;
 using MainWindowApp.Dto;
 
 using System.Windows.Controls.Primitives;
-using PenCanvas;
 using System.Windows.Threading;
 
 using Lab.CommonLib;
 using System.Windows.Forms;
 using Lab.PenCanvas2Lib;
-using PenTool;
 using Lab.OfficeAutomation;
 using System.Drawing;
-using SharedServices.Service;
 
 
 
@@ -131,7 +128,7 @@ namespace MainWindowApp.ViewModel
             // 수업모드 이벤트 보내주기
             foreach (Window _win in FennoRioNoteView.OwnedWindows)
             {
-                if (_win.Name == nameof(MainWindowView))
+                if (_win.Name == "MainWindowView")
                 {
                     (_win.DataContext as MainWindowVM).CheckedWindowModeCommand.Execute(new object());
                 }
@@ -142,7 +139,7 @@ namespace MainWindowApp.ViewModel
             // 수업모드 이벤트 보내주기
             foreach (Window _win in FennoRioNoteView.OwnedWindows)
             {
-                if (_win.Name == nameof(MainWindowView))
+                if (_win.Name == "MainWindowView")
                 {
                     (_win.DataContext as MainWindowVM).ClickPPTPrevCommand.Execute(new object());
                 }
@@ -154,7 +151,7 @@ namespace MainWindowApp.ViewModel
             // 수업모드 이벤트 보내주기
             foreach (Window _win in FennoRioNoteView.OwnedWindows)
             {
-                if (_win.Name == nameof(MainWindowView))
+                if (_win.Name == "MainWindowView")
                 {
                     (_win.DataContext as MainWindowVM).ClickPPTNextCommand.Execute(new object());
                 }
