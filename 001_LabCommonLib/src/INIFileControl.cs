@@ -63,6 +63,71 @@ namespace Lab.CommonLib
                 log.Error(ex);
             }
         }
+
+        public static string GetContentsSaveFolder()
+        {
+            return ReadIinFile("CONFIG", "savefolder");
+        }
+
+        public static string GetAudioInput()
+        {
+            return ReadIinFile("CONFIG", "audioinput");
+        }
+
+        public static string GetUseAutoStop()
+        {
+            return ReadIinFile("CONFIG", "useautostop");
+        }
+
+        public static void SetUseAutoStop(string _value)
+        {
+            SetIniValue("CONFIG", "useautostop", _value);
+        }
+
+        public static string GetAutoStopHour()
+        {
+            return ReadIinFile("CONFIG", "autostophour");
+        }
+
+        public static void SetAutoStopHour(string _value)
+        {
+            SetIniValue("CONFIG", "autostophour", _value);
+        }
+
+        public static string GetAutoStopMin()
+        {
+            return ReadIinFile("CONFIG", "autostopmin");
+        }
+
+        public static void SetAutoStopMin(string _value)
+        {
+            SetIniValue("CONFIG", "autostopmin", _value);
+        }
+
+        public static string GetUsePen()
+        {
+            return ReadIinFile("CONFIG", "usepen");
+        }
+
+        public static void SetUsePen(string _value)
+        {
+            SetIniValue("CONFIG", "usepen", _value);
+        }
+
+        public static void SetContentsSaveFolder(string _value)
+        {
+            SetIniValue("CONFIG", "savefolder", _value);
+        }
+
+        public static void SetAudioInput(string _value)
+        {
+            SetIniValue("CONFIG", "audioinput", _value);
+        }
+
+        public static string GetLMSHubUrl()
+        {
+            return ReadIinFile("LMS", "hub_url");
+        }
     }
 
 }

@@ -586,10 +586,25 @@ namespace Lab.CommonLib
             {
             }
         }
+        // Processes started here, by name: under Mono a started .exe runs as mono-sgen, so
+        // GetProcessesByName cannot find it again and it is ended through its Process object.
+        private static System.Collections.Generic.Dictionary<string, Process> startedProcs = new System.Collections.Generic.Dictionary<string, Process>();
+
         public static void ProcessUnload(string _name)
         {
             System.Threading.Thread.Sleep(1);
             Process[] procs = null;
+
+            Process kept;
+            if (startedProcs.TryGetValue(_name, out kept))
+            {
+                startedProcs.Remove(_name);
+                if (!kept.HasExited)
+                {
+                    kept.Kill();
+                    kept.WaitForExit();
+                }
+            }
 
             procs = Process.GetProcessesByName(_name);
 
@@ -627,7 +642,18 @@ namespace Lab.CommonLib
             procSet.StartInfo.FileName = _name + ".exe";
 
             procSet.Start();
+            startedProcs[_name] = procSet;
             procSet.WaitForInputIdle();
+        }
+        public static void ProcessStartArg(string _dir, string _name, string _args) //_dir\_name.exe _args
+        {
+            Process procSet = new Process();
+            procSet.StartInfo.WorkingDirectory = _dir;
+            procSet.StartInfo.FileName = Path.Combine(_dir, _name + ".exe");
+            procSet.StartInfo.Arguments = _args;
+
+            procSet.Start();
+            startedProcs[_name] = procSet;
         }
         public static void ProcessStartHidden(string _dir, string _name) //_dir : "C:\SPAD-DAT\Bin" _name (예 FD_RA)
         {

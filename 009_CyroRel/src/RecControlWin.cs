@@ -10,7 +10,7 @@ using System.Security.Permissions;
 using System.Runtime.InteropServices;
 using System.Drawing.Imaging;
 
-using LabyCommonLib;
+using Lab.CommonLib;
 using NorvoNo;
 using CyroRel.Properties;
 using LabyMonitorDisplayCtl;
@@ -101,11 +101,11 @@ namespace CyroRel
 
             int index = -1;
             // Device and input lists are CRLF-separated strings; indexes are looked up by name.
-            index = PubCommonLib.GetIndexbyCRLFString(this.videoGrabber2.AudioDevices, "Default");
+            index = PubComboBox.GetIndexbyCRLFString(this.videoGrabber2.AudioDevices, "Default");
             this.videoGrabber2.AudioDevice = index;
 
             int index2 = -1;
-            index2 = PubCommonLib.GetIndexbyCRLFString(this.videoGrabber2.AudioInputs, INIFileControl.GetAudioInput());
+            index2 = PubComboBox.GetIndexbyCRLFString(this.videoGrabber2.AudioInputs, INIFileControl.GetAudioInput());
             this.videoGrabber2.AudioInput = index2;
 
             // Enables OnAudioPeak, which drives the level meter.
@@ -929,6 +929,8 @@ namespace CyroRel
         #region 예약종료
         private void timerShutdown_Tick(object sender, EventArgs e)
         {
+            // Auto-stop: once the recorded time (pauses left out) reaches the set hours and minutes.
+            isShutdown = useshutdown == 1 && totalEncTime >= shutdownSecond + shutdownSecondAdd;
             if (isShutdown)
             {
                 this.timerShutdown.Enabled = false;

@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Resources;
-using VideoGrabberNET;
 
 using CyroRel.Properties;
 namespace CyroRel.RecSettingMenu

@@ -41,6 +41,7 @@ namespace CyroRel.RecSettingMenu {
             //자동 종료 설정
             RecMenuItemCtl autoStopMenu = new RecMenuItemCtl("setting_menuname_autoencodingstop", CyroRel.Properties.Resources.setting_menuname_autoencodingstop);
             autoStopMenu.OnCustomMenuSelectedHandler += RecSettingMenuPanel_OnCustomMenuSelectedHandler;
+            this.MENUFLOWLAYOUT.Controls.Add(autoStopMenu);
 
             //LMS 업로드
             RecMenuItemCtl lmsUploadMenu = new RecMenuItemCtl("settng_menuname_lmsupload", CyroRel.Properties.Resources.settng_menuname_lmsupload);
@@ -93,7 +94,7 @@ namespace CyroRel.RecSettingMenu {
                 string title = "Lecoder로 녹화했던 영상을 선택하세요(mp4).";
 
                 OpenFileDialog dlg = new OpenFileDialog();
-                dlg.InitialDirectory = LabyCommonLib.INIFileControl.GetContentsSaveFolder();
+                dlg.InitialDirectory = Lab.CommonLib.INIFileControl.GetContentsSaveFolder();
                 dlg.Filter = filter;
                 dlg.Title = title;
                 

@@ -1,7 +1,7 @@
 using System;
 using System.Windows.Forms;
 using System.Drawing;
-using LabyCommonLib;
+using Lab.CommonLib;
 
 namespace CyroRel.SubForm
 {
@@ -54,13 +54,13 @@ namespace CyroRel.SubForm
 
             // Selecting an hour here raises cboAutoHour_SelectedIndexChanged while the minute list
             // is still empty. That handler's null guard covers this case.
-            LabyCommonLib.PubCommonLib.SelectDropdownList(this.cboAutoHour, this.recMain.m_AutoStopHour.ToString());
+            Lab.CommonLib.PubComboBox.SelectDropdownList(this.cboAutoHour, this.recMain.m_AutoStopHour.ToString());
 
             this.cboAutoMinute.Items.Add("0");
             this.cboAutoMinute.Items.Add("20");
             this.cboAutoMinute.Items.Add("40");
 
-            LabyCommonLib.PubCommonLib.SelectDropdownList(this.cboAutoMinute, this.recMain.m_AutoStopMin.ToString());
+            Lab.CommonLib.PubComboBox.SelectDropdownList(this.cboAutoMinute, this.recMain.m_AutoStopMin.ToString());
 
             // Only the value 1 counts as enabled; any other stored value shows the option as off.
             if (this.recMain.m_UseAutoStop == 1)
@@ -93,22 +93,22 @@ namespace CyroRel.SubForm
             if (chkUse.Tag.ToString() == "on")
             {
                 // The fallbacks 3 and 20 are both entries in the lists filled on load.
-                this.recMain.m_AutoStopHour = LabyCommonLib.PubCommonLib.NullPass(LabyCommonLib.PubCommonLib.SelectedNameDropdownList(cboAutoHour, ""), 3);
-                this.recMain.m_AutoStopMin = LabyCommonLib.PubCommonLib.NullPass(LabyCommonLib.PubCommonLib.SelectedNameDropdownList(cboAutoMinute, ""), 20);
+                this.recMain.m_AutoStopHour = Lab.CommonLib.PubCommonLib.NullPass(Lab.CommonLib.PubComboBox.SelectedNameDropdownList(cboAutoHour, ""), 3);
+                this.recMain.m_AutoStopMin = Lab.CommonLib.PubCommonLib.NullPass(Lab.CommonLib.PubComboBox.SelectedNameDropdownList(cboAutoMinute, ""), 20);
                 this.recMain.m_UseAutoStop = 1;
             }
             else
             {
-                this.recMain.m_AutoStopHour = LabyCommonLib.PubCommonLib.NullPass(LabyCommonLib.PubCommonLib.SelectedNameDropdownList(cboAutoHour, ""), 3);
-                this.recMain.m_AutoStopMin = LabyCommonLib.PubCommonLib.NullPass(LabyCommonLib.PubCommonLib.SelectedNameDropdownList(cboAutoMinute, ""), 20);
+                this.recMain.m_AutoStopHour = Lab.CommonLib.PubCommonLib.NullPass(Lab.CommonLib.PubComboBox.SelectedNameDropdownList(cboAutoHour, ""), 3);
+                this.recMain.m_AutoStopMin = Lab.CommonLib.PubCommonLib.NullPass(Lab.CommonLib.PubComboBox.SelectedNameDropdownList(cboAutoMinute, ""), 20);
                 this.recMain.m_UseAutoStop = 0;
             }
 
             // The owner's fields are updated first, and the settings file is written from them.
             // Apply leaves the dialog open.
-            LabyCommonLib.INIFileControl.SetAutoStopHour(this.recMain.m_AutoStopHour.ToString());
-            LabyCommonLib.INIFileControl.SetAutoStopMin(this.recMain.m_AutoStopMin.ToString());
-            LabyCommonLib.INIFileControl.SetUseAutoStop(this.recMain.m_UseAutoStop.ToString());
+            Lab.CommonLib.INIFileControl.SetAutoStopHour(this.recMain.m_AutoStopHour.ToString());
+            Lab.CommonLib.INIFileControl.SetAutoStopMin(this.recMain.m_AutoStopMin.ToString());
+            Lab.CommonLib.INIFileControl.SetUseAutoStop(this.recMain.m_UseAutoStop.ToString());
         }
 
         private void lblCancel_Click(object sender, EventArgs e)

@@ -1,0 +1,13 @@
+using System;
+using System.Windows.Forms;
+
+namespace LabyWait
+{
+    public partial class FrmWait : Form
+    {
+        public FrmWait()
+        {
+            InitializeComponent();
+        }
+    }
+}
