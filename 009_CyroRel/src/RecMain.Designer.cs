@@ -52,7 +52,7 @@ namespace CyroRel
             this.flowMenu.FlowDirection = System.Windows.Forms.FlowDirection.TopDown;
             this.flowMenu.Location = new System.Drawing.Point(200, 40);
             this.flowMenu.Name = "flowMenu";
-            this.flowMenu.Size = new System.Drawing.Size(144, 160);
+            this.flowMenu.Size = new System.Drawing.Size(144, 224);
             this.flowMenu.Visible = false;
             // 
             // lblMonitor
@@ -96,7 +96,7 @@ namespace CyroRel
             this.AutoScaleDimensions = new System.Drawing.SizeF(7F, 15F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(38)))), ((int)(((byte)(39)))), ((int)(((byte)(45)))));
-            this.ClientSize = new System.Drawing.Size(360, 236);
+            this.ClientSize = new System.Drawing.Size(360, 270);
             this.Controls.Add(this.flowMenu);
             this.Controls.Add(this.lblTitle);
             this.Controls.Add(this.btnSetting);
