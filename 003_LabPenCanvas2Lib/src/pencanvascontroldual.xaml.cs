@@ -135,6 +135,8 @@ namespace Lab.PenCanvas2Lib
         {
             isInputEnabled = enable;
             IsHitTestVisible = enable;
+            //투명 창(AllowsTransparency)은 알파 0인 곳의 클릭을 아래 창으로 보내므로, 받을 때만 거의 투명한 배경을 깐다
+            mainRoot.Background = enable ? new SolidColorBrush(Color.FromArgb(1, 0, 0, 0)) : Brushes.Transparent;
         }
 
         /// <summary>
