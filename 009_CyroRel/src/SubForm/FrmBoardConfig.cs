@@ -10,9 +10,6 @@ namespace CyroRel.SubForm
     /// </summary>
     public partial class FrmBoardConfig : Form
     {
-        private const int WM_NCLBUTTONDOWN = 0xA1;
-        private const int HT_CAPTION = 0x2;
-
         RecMain recMain = null;
 
         public FrmBoardConfig()
@@ -62,7 +59,7 @@ namespace CyroRel.SubForm
             if (e.Button == MouseButtons.Left)
             {
                 NativeAPI.ReleaseCapture();
-                NativeAPI.SendMessage(this.Handle, WM_NCLBUTTONDOWN, HT_CAPTION, 0);
+                NativeAPI.SendMessage(this.Handle, WindowDefine.WM_NCLBUTTONDOWN, WindowDefine.HT_CAPTION, 0);
             }
         }
 

@@ -12,9 +12,6 @@ namespace CyroRel.SubForm
     /// </summary>
     public partial class FrmLMSLogin : Form
     {
-        private const int WM_NCLBUTTONDOWN = 0xA1;
-        private const int HT_CAPTION = 0x2;
-
         private static readonly log4net.ILog log = Log4NetHelper.GetLoggerRollingFileAppender("FrmLMSLogin", "logs/log.log");
 
         // Set by the caller: "menu" when opened from the settings menu.
@@ -125,7 +122,7 @@ namespace CyroRel.SubForm
             if (e.Button == MouseButtons.Left)
             {
                 NativeAPI.ReleaseCapture();
-                NativeAPI.SendMessage(this.Handle, WM_NCLBUTTONDOWN, HT_CAPTION, 0);
+                NativeAPI.SendMessage(this.Handle, WindowDefine.WM_NCLBUTTONDOWN, WindowDefine.HT_CAPTION, 0);
             }
         }
 

@@ -16,9 +16,6 @@ namespace CyroRel.SubForm
     /// </summary>
     public partial class FrmLMSUpload : Form
     {
-        private const int WM_NCLBUTTONDOWN = 0xA1;
-        private const int HT_CAPTION = 0x2;
-
         private static readonly log4net.ILog log = Log4NetHelper.GetLoggerRollingFileAppender("FrmLMSUpload", "logs/log.log");
 
         // Set by the caller: "menu" when opened from the settings menu.
@@ -232,7 +229,7 @@ namespace CyroRel.SubForm
             if (e.Button == MouseButtons.Left)
             {
                 NativeAPI.ReleaseCapture();
-                NativeAPI.SendMessage(this.Handle, WM_NCLBUTTONDOWN, HT_CAPTION, 0);
+                NativeAPI.SendMessage(this.Handle, WindowDefine.WM_NCLBUTTONDOWN, WindowDefine.HT_CAPTION, 0);
             }
         }
 

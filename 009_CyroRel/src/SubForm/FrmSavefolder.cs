@@ -10,9 +10,6 @@ namespace CyroRel.SubForm
     /// </summary>
     public partial class FrmSavefolder : Form
     {
-        private const int WM_NCLBUTTONDOWN = 0xA1;
-        private const int HT_CAPTION = 0x2;
-
         public FrmSavefolder()
         {
             this.InitializeComponent();
@@ -53,7 +50,7 @@ namespace CyroRel.SubForm
             if (e.Button == MouseButtons.Left)
             {
                 NativeAPI.ReleaseCapture();
-                NativeAPI.SendMessage(this.Handle, WM_NCLBUTTONDOWN, HT_CAPTION, 0);
+                NativeAPI.SendMessage(this.Handle, WindowDefine.WM_NCLBUTTONDOWN, WindowDefine.HT_CAPTION, 0);
             }
         }
 

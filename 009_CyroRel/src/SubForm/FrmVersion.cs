@@ -11,9 +11,6 @@ namespace CyroRel.SubForm
     /// </summary>
     public partial class FrmVersion : Form
     {
-        private const int WM_NCLBUTTONDOWN = 0xA1;
-        private const int HT_CAPTION = 0x2;
-
         public FrmVersion()
         {
             this.InitializeComponent();
@@ -40,7 +37,7 @@ namespace CyroRel.SubForm
             if (e.Button == MouseButtons.Left)
             {
                 NativeAPI.ReleaseCapture();
-                NativeAPI.SendMessage(this.Handle, WM_NCLBUTTONDOWN, HT_CAPTION, 0);
+                NativeAPI.SendMessage(this.Handle, WindowDefine.WM_NCLBUTTONDOWN, WindowDefine.HT_CAPTION, 0);
             }
         }
 
