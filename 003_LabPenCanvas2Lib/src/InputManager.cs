@@ -25,6 +25,7 @@ namespace Lab.PenCanvas2Lib
         private UIElement inputPanel;
         private DispatcherTimer holdTimer;
         private DeviceEventArgs downArgs;
+        private DeviceEventArgs lastArgs;
         private long inputID;
         private bool isDown;
 
@@ -41,10 +42,12 @@ namespace Lab.PenCanvas2Lib
             inputPanel.MouseLeftButtonDown += inputPanel_MouseLeftButtonDown;
             inputPanel.MouseMove += inputPanel_MouseMove;
             inputPanel.MouseLeftButtonUp += inputPanel_MouseLeftButtonUp;
+            inputPanel.LostMouseCapture += inputPanel_LostCapture;
             if (deviceType == DeviceType.Mouse) return;
             inputPanel.StylusDown += inputPanel_StylusDown;
             inputPanel.StylusMove += inputPanel_StylusMove;
             inputPanel.StylusUp += inputPanel_StylusUp;
+            inputPanel.LostStylusCapture += inputPanel_LostCapture;
         }
 
         private bool IsFromStylus(MouseEventArgs e)
@@ -68,8 +71,8 @@ namespace Lab.PenCanvas2Lib
         private void inputPanel_MouseLeftButtonUp(object sender, MouseButtonEventArgs e)
         {
             if (IsFromStylus(e)) return;
-            inputPanel.ReleaseMouseCapture();
             Up(new DeviceEventArgs(inputID, e.GetPosition(inputPanel), false, 1.0));
+            inputPanel.ReleaseMouseCapture();
         }
 
         private DeviceEventArgs StylusArgs(StylusEventArgs e)
@@ -93,14 +96,20 @@ namespace Lab.PenCanvas2Lib
 
         private void inputPanel_StylusUp(object sender, StylusEventArgs e)
         {
-            inputPanel.ReleaseStylusCapture();
             Up(StylusArgs(e));
+            inputPanel.ReleaseStylusCapture();
+        }
+
+        //押したままキャプチャを失ったら(メッセージボックス、ウィンドウ切替)最後の点で離したことにする
+        private void inputPanel_LostCapture(object sender, EventArgs e)
+        {
+            Up(lastArgs);
         }
 
         private void Down(DeviceEventArgs args)
         {
             isDown = true;
-            downArgs = args;
+            downArgs = lastArgs = args;
             holdTimer.Start();
             DeviceButtonDown?.Invoke(this, args);
         }
@@ -108,6 +117,7 @@ namespace Lab.PenCanvas2Lib
         private void Move(DeviceEventArgs args)
         {
             if (!isDown) return;
+            lastArgs = args;
             if ((args.Point - downArgs.Point).Length > HOLD_DISTANCE) holdTimer.Stop();
             DeviceMove?.Invoke(this, args);
         }
@@ -136,6 +146,8 @@ namespace Lab.PenCanvas2Lib
             inputPanel.StylusDown -= inputPanel_StylusDown;
             inputPanel.StylusMove -= inputPanel_StylusMove;
             inputPanel.StylusUp -= inputPanel_StylusUp;
+            inputPanel.LostMouseCapture -= inputPanel_LostCapture;
+            inputPanel.LostStylusCapture -= inputPanel_LostCapture;
             inputPanel = null;
         }
     }

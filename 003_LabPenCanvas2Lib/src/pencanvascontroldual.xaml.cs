@@ -293,12 +293,14 @@ namespace Lab.PenCanvas2Lib
             if (clearScreen) HideAllNotes();
             else StopAnimation();
 
-            List<BaseNote> list = GetShownNoteList(idList);
-            visibleIDList.AddRange(list.Select(note => note.ID));
+            List<BaseNote> list = noteManager.GetNoteListByIDList(idList).ToList();
 
             if (!useAnimation)
             {
-                foreach (BaseNote note in list) note.ShowNote(screenBuffer, screenBufferPartList);
+                visibleIDList.AddRange(list.Select(note => note.ID));
+                //Hide 노트가 있으면 대상을 빼고 다시 그린다
+                if (list.OfType<Hide>().Any()) RedrawScreen();
+                else foreach (BaseNote note in list) note.ShowNote(screenBuffer, screenBufferPartList);
                 return;
             }
 
@@ -326,6 +328,7 @@ namespace Lab.PenCanvas2Lib
                 BaseNote note = animationList[animationIndex];
                 if (!note.ShowNoteUntil(screenBuffer, screenBufferPartList, time - animationOffset))
                     return;
+                EndAnimatedNote(note);
                 animationOffset += GetNoteDuration(note);
                 animationIndex++;
             }
@@ -337,7 +340,17 @@ namespace Lab.PenCanvas2Lib
             animationTimer.Stop();
             //재생 중이던 노트는 끝까지 그려 둔다
             for (; animationIndex < animationList.Count; animationIndex++)
+            {
                 animationList[animationIndex].ShowNote(screenBuffer, screenBufferPartList);
+                EndAnimatedNote(animationList[animationIndex]);
+            }
+        }
+
+        //다 그린 노트를 화면 목록에 넣는다 (Hide 노트는 그 차례에 대상을 빼고 다시 그린다)
+        private void EndAnimatedNote(BaseNote note)
+        {
+            visibleIDList.Add(note.ID);
+            if (note is Hide) RedrawScreen();
         }
 
         /// <summary>
