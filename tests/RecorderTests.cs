@@ -253,10 +253,15 @@ namespace Lab.Tests
                 MonitorDisplay display = new MonitorDisplay { MonitorID = 0, DisplayLeft = 0, Top = 0, DisplayWidth = 1920, DisplayHeight = 1080 };
                 win.ActionWinpos(display, new CyroRel.Dto.RecResolution { Width = 1920, Height = 1080 });
                 Assert.Equal(1127, win.Left);
+                // The forms keep their designed size (the font stand-in): the bar opens 393 px wide.
+                Assert.Equal(393, win.Width);
 
                 Click(win, "btnWinsize_Click");
                 Assert.Equal(189, win.Width);
                 Assert.Equal(1520, win.Right);
+                // The size button stays on the small bar, so it can make it normal again.
+                Control sizeButton = win.Controls.Find("btnWinsizeBG", true).Single();
+                Assert.True(sizeButton.Left + sizeButton.Width / 2 < win.ClientSize.Width);
 
                 Click(win, "btnWinsize_Click");
                 Assert.Equal(393, win.Width);
