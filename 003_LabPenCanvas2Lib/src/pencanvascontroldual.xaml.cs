@@ -190,9 +190,8 @@ namespace Lab.PenCanvas2Lib
                 if (target == null) return;
                 Hide hide = (Hide)noteManager.CreateNote(NoteType.Hide, NoteThickness, NoteColor, StaticBulletType, MovableBulletType);
                 hide.TargetID = target.ID;
-                visibleIDList.Add(hide.ID);
                 NoteBegin?.Invoke(this, new NoteEventArgs(hide.ID));
-                RedrawScreen();
+                AddShownNote(hide);
                 NoteEnd?.Invoke(this, new NoteEventArgs(hide.ID));
                 return;
             }
@@ -328,7 +327,7 @@ namespace Lab.PenCanvas2Lib
                 BaseNote note = animationList[animationIndex];
                 if (!note.ShowNoteUntil(screenBuffer, screenBufferPartList, time - animationOffset))
                     return;
-                EndAnimatedNote(note);
+                AddShownNote(note);
                 animationOffset += GetNoteDuration(note);
                 animationIndex++;
             }
@@ -342,12 +341,12 @@ namespace Lab.PenCanvas2Lib
             for (; animationIndex < animationList.Count; animationIndex++)
             {
                 animationList[animationIndex].ShowNote(screenBuffer, screenBufferPartList);
-                EndAnimatedNote(animationList[animationIndex]);
+                AddShownNote(animationList[animationIndex]);
             }
         }
 
         //다 그린 노트를 화면 목록에 넣는다 (Hide 노트는 그 차례에 대상을 빼고 다시 그린다)
-        private void EndAnimatedNote(BaseNote note)
+        private void AddShownNote(BaseNote note)
         {
             visibleIDList.Add(note.ID);
             if (note is Hide) RedrawScreen();
@@ -361,10 +360,7 @@ namespace Lab.PenCanvas2Lib
             animationTimer.Stop();
             animationList.Clear();
             visibleIDList.Clear();
-            if (screenBuffer == null) return;
-            WriteableBitmap b = DrawingHelper.CreateCompatibleWritableBitmap(screenBuffer.PixelWidth, screenBuffer.PixelHeight, screenBuffer);
-            DrawingHelper.BitBlt(b, screenBuffer);
-            DrawingHelper.CopyToScreen(ScreenRect, screenBuffer, screenBufferPartList);
+            RedrawScreen();
         }
 
         public void SetSelectedNote(Int64 id)

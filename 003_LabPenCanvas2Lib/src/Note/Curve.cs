@@ -193,11 +193,11 @@ namespace Lab.PenCanvas2Lib.Note
             }
 
             if (lastIdx > lastPlayedIndex) DrawLine(screenBuffer, screenBufferPartList, bounds);
-            MakeRegion();
             lastPlayedIndex = lastIdx;
 
             if (pointList.Count - 3 != lastPlayedIndex) return false;
 
+            MakeRegion();
             isPlaying = false;
             baseScreenBuffer = null;
             return true;

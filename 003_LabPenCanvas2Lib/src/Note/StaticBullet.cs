@@ -23,12 +23,6 @@ namespace Lab.PenCanvas2Lib.Note
         {
         }
 
-        public override void DeviceButtonUp(WriteableBitmap screenBuffer, List<WriteableBitmap> screenBufferPartList, DeviceEventArgs e)
-        {
-            baseScreenBuffer = null;
-            MakeRegion();
-        }
-
         //ESTの作成
         internal override void MakeEST(XElement obj)
         {
