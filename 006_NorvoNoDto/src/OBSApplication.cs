@@ -44,20 +44,12 @@ namespace NorvoNo
         }
 
         /// <summary>
-        /// The folder OBS records into (SetRecordDirectory). It is kept and sent again before
-        /// every StartRecord, so it may be handed over before OBS runs.
+        /// The folder OBS records into. It is kept and sent (SetRecordDirectory) before every
+        /// StartRecord, so it may be handed over before OBS runs.
         /// </summary>
         public void OBSSetRecordFolder(string path)
         {
-            recordFolder = FFmpegConcat.ToSystemPath(path);
-
-            bool answered;
-            ClientWebSocket ws = Connect(out answered);
-            if (ws != null)
-            {
-                SendRequest(ws, "SetRecordDirectory", new JObject { ["recordDirectory"] = recordFolder });
-                Close(ws);
-            }
+            recordFolder = path.Replace('\\', Path.DirectorySeparatorChar);
         }
 
         /// <summary>
@@ -127,7 +119,7 @@ namespace NorvoNo
             try
             {
                 // A relative path is taken from the program's folder.
-                string path = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, FFmpegConcat.ToSystemPath(obsPath));
+                string path = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, obsPath.Replace('\\', Path.DirectorySeparatorChar));
                 ProcessStartInfo psi = new ProcessStartInfo(path);
                 psi.WorkingDirectory = Path.GetDirectoryName(path);
                 psi.UseShellExecute = false;
