@@ -97,8 +97,12 @@ function userOf(org, userid) {
     return org.users.find(u => u.userid === String(userid));
 }
 
+function takes(user, courseid) {
+    return user.courses.map(String).includes(String(courseid));
+}
+
 function usersCourse(org, user, courseid) {
-    if (!user || !user.courses.map(String).includes(String(courseid))) return null;
+    if (!user || !takes(user, courseid)) return null;
     return org.courses.find(c => String(c.id) === String(courseid)) || null;
 }
 
@@ -127,7 +131,7 @@ function lms(req, res, code) {
         const user = userOf(org, body.userid);
         if (!user) return send(res, 200, { code: '404', msg: 'no such user' });
         if (body.act === 'courses') {
-            const courses = org.courses.filter(c => user.courses.map(String).includes(String(c.id)))
+            const courses = org.courses.filter(c => takes(user, c.id))
                 .map(c => ({ id: String(c.id), term: c.term, term_name: c.term_name, course_code: c.course_code, fullname: c.fullname }));
             return send(res, 200, { code: '200', msg: 'ok', courses: courses });
         }
@@ -161,7 +165,7 @@ function upload(req, res, uuid) {
     req.pipe(out);
     out.on('finish', () => {
         slot.received = true;
-        send(res, 200, { code: 200, message: 'ok', size: fs.statSync(path.join(dir, 'file')).size });
+        send(res, 200, { code: 200, message: 'ok', size: out.bytesWritten });
     });
     out.on('error', e => send(res, 500, { code: 500, message: String(e) }));
 }

@@ -197,7 +197,7 @@ long WritePrivateProfileString(const char *section, const char *key, const char 
     size_t len = 0, kn, vn;
     struct line l;
     FILE *f;
-    int ok;
+    int ok, found;
 
     if (!section) {
         free(file);
@@ -213,7 +213,8 @@ long WritePrivateProfileString(const char *section, const char *key, const char 
 
     /* What to cut out of the old text, and what to write in its place. */
     cut_from = cut_to = stop;
-    if (find_section(text, stop, section, &header, &body, &body_end)) {
+    found = find_section(text, stop, section, &header, &body, &body_end);
+    if (found) {
         if (!key) {
             cut_from = header;
             cut_to = body_end;
@@ -243,13 +244,10 @@ long WritePrivateProfileString(const char *section, const char *key, const char 
     }
     fwrite(text, 1, cut_from - text, f);
     if (key && val) {
-        if (cut_from == stop && !find_section(text, stop, section, &header, &body, &body_end)) {
-            if (len && stop[-1] != '\n')
-                fputs(nl, f);
-            fprintf(f, "[%s]%s", section, nl);
-        } else if (cut_from == stop && len && stop[-1] != '\n') {
+        if (cut_from == stop && len && stop[-1] != '\n')
             fputs(nl, f);
-        }
+        if (!found)
+            fprintf(f, "[%s]%s", section, nl);
         fprintf(f, "%s=%s%s", key, val, nl);
     }
     fwrite(cut_to, 1, stop - cut_to, f);
