@@ -3,6 +3,7 @@ using System.Drawing;
 using System.IO;
 using Lab.CommonLib;
 using Xunit;
+using static Lab.Tests.TestUtil;
 
 // WinForms under Mono keeps one UI thread, and INIFileControl.inipath is one static path: the
 // tests run one after another.
@@ -12,13 +13,6 @@ namespace Lab.Tests
 {
     public class CommonLibTests
     {
-        private static string NewTempDir()
-        {
-            string dir = Path.Combine(Path.GetTempPath(), "labtests-" + Guid.NewGuid().ToString("N"));
-            Directory.CreateDirectory(dir);
-            return dir;
-        }
-
         [Fact]
         public void SettingsFileRoundTripsAndMissingKeyReadsEmpty()
         {

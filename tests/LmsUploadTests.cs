@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
-using System.Net;
-using System.Net.Sockets;
 using System.Reflection;
 using System.Windows.Forms;
 using CyroRel;
@@ -13,6 +11,7 @@ using Lab.CommonLib;
 using Newtonsoft.Json.Linq;
 using ValdaNix.GarvenoDto;
 using Xunit;
+using static Lab.Tests.TestUtil;
 
 namespace Lab.Tests
 {
@@ -29,13 +28,8 @@ namespace Lab.Tests
 
         public LmsUploadTests()
         {
-            dir = Path.Combine(Path.GetTempPath(), "labtests-" + Guid.NewGuid().ToString("N"));
-            Directory.CreateDirectory(dir);
-
-            string stub = AppDomain.CurrentDomain.BaseDirectory;
-            while (!File.Exists(Path.Combine(stub, "stubs", "lms", "lms.js")))
-                stub = Path.GetDirectoryName(stub.TrimEnd(Path.DirectorySeparatorChar));
-            stub = Path.Combine(stub, "stubs", "lms");
+            dir = NewTempDir();
+            string stub = StubDir("lms");
 
             ProcessStartInfo psi = new ProcessStartInfo("node");
             psi.Arguments = string.Format("\"{0}\" --port 0 --data \"{1}\" --store \"{2}\"",
@@ -67,16 +61,6 @@ namespace Lab.Tests
         {
             return (string)typeof(RecMain).Assembly.GetType("CyroRel.Properties.Resources")
                 .GetProperty(name, BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
-        }
-
-        private static T Find<T>(Form form, string name) where T : Control
-        {
-            return (T)form.Controls.Find(name, true).Single();
-        }
-
-        private static void Click(Control c)
-        {
-            typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(c, new object[] { EventArgs.Empty });
         }
 
         private static void Choose(ComboBox combo, string text)
@@ -190,11 +174,7 @@ namespace Lab.Tests
         [Fact]
         public void UnreachableHubSaysTheOrganizationsCouldNotBeRead()
         {
-            TcpListener free = new TcpListener(IPAddress.Loopback, 0);
-            free.Start();
-            int port = ((IPEndPoint)free.LocalEndpoint).Port;
-            free.Stop();
-            INIFileControl.SetIniValue("LMS", "hub_url", "http://127.0.0.1:" + port);
+            INIFileControl.SetIniValue("LMS", "hub_url", "http://127.0.0.1:" + FreePort());
 
             List<string> messages;
             FrmLMSLogin login = OpenLogin(HiddenRecMain("a.mp4"), out messages);

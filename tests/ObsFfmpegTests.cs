@@ -5,6 +5,7 @@ using System.Threading;
 using Lab.CommonLib;
 using NorvoNo;
 using Xunit;
+using static Lab.Tests.TestUtil;
 
 namespace Lab.Tests
 {
@@ -18,8 +19,7 @@ namespace Lab.Tests
 
         public ObsFfmpegTests()
         {
-            dir = Path.Combine(Path.GetTempPath(), "labtests-" + Guid.NewGuid().ToString("N"));
-            Directory.CreateDirectory(dir);
+            dir = NewTempDir();
             keepIni = INIFileControl.inipath;
             INIFileControl.inipath = dir + "\\conf.ini";
         }
@@ -33,12 +33,8 @@ namespace Lab.Tests
         [Fact]
         public void RecordsThroughOBSThatAsksForAPassword()
         {
-            string stub = AppDomain.CurrentDomain.BaseDirectory;
-            while (!File.Exists(Path.Combine(stub, "stubs", "obs", "obs.js")))
-                stub = Path.GetDirectoryName(stub.TrimEnd(Path.DirectorySeparatorChar));
-
             ProcessStartInfo psi = new ProcessStartInfo("node");
-            psi.Arguments = "\"" + Path.Combine(stub, "stubs", "obs", "obs.js") + "\" --websocket_port 0 --websocket_password pw";
+            psi.Arguments = "\"" + Path.Combine(StubDir("obs"), "obs.js") + "\" --websocket_port 0 --websocket_password pw";
             psi.UseShellExecute = false;
             psi.RedirectStandardOutput = true;
             using (Process obs = Process.Start(psi))
@@ -55,8 +51,7 @@ namespace Lab.Tests
 
                     new OBSApplication("test").OBSSetRecordFolder(tmp);
                     new OBSApplication("test").OBSStartEnc();
-                    for (int i = 0; i < 20 && Directory.GetFiles(tmp).Length == 0; i++)
-                        Thread.Sleep(250);
+                    WaitFor(() => Directory.GetFiles(tmp).Length > 0, 5);
                     Thread.Sleep(1000);
                     new OBSApplication("test").OBSStopEnd();
 

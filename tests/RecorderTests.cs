@@ -2,8 +2,6 @@ using System;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
-using System.Net;
-using System.Net.Sockets;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
@@ -11,6 +9,7 @@ using CyroRel;
 using LabyMonitorDisplayCtl;
 using Lab.CommonLib;
 using Xunit;
+using static Lab.Tests.TestUtil;
 
 namespace Lab.Tests
 {
@@ -19,13 +18,12 @@ namespace Lab.Tests
     // Debian's ffmpeg). Settings come from a conf.ini each test writes.
     public class RecorderTests : IDisposable
     {
-        private readonly string dir = Path.Combine(Path.GetTempPath(), "rectest" + Guid.NewGuid().ToString("N"));
+        private readonly string dir = NewTempDir();
         private readonly string keepIni = INIFileControl.inipath;
         private readonly string keepCwd = Environment.CurrentDirectory;
 
         public RecorderTests()
         {
-            Directory.CreateDirectory(dir);
             // LabyWait.exe is started from the current folder, as when the recorder runs from its own.
             Environment.CurrentDirectory = AppDomain.CurrentDomain.BaseDirectory;
         }
@@ -41,20 +39,11 @@ namespace Lab.Tests
         private void WriteConf(string config, bool obs = false)
         {
             int obsPort = FreePort();
-            string obsPath = obs ? Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "..", "..", "..", "stubs", "obs", "obs")) : "none";
+            string obsPath = obs ? Path.Combine(StubDir("obs"), "obs") : "none";
             File.WriteAllText(Path.Combine(dir, "conf.ini"),
                 "[CONFIG]\nsavefolder=" + dir + "\n" + config + "\n[OBS]\nhost=127.0.0.1\nport=" + obsPort +
                 "\npassword=\npath=" + obsPath + "\n[FFMPEG]\npath=ffmpeg\n");
             INIFileControl.inipath = dir + "\\conf.ini";
-        }
-
-        private static int FreePort()
-        {
-            TcpListener l = new TcpListener(IPAddress.Loopback, 0);
-            l.Start();
-            int port = ((IPEndPoint)l.LocalEndpoint).Port;
-            l.Stop();
-            return port;
         }
 
         private static object Call(object o, string name, params object[] args)
@@ -70,15 +59,6 @@ namespace Lab.Tests
         private static string Sys(string path)
         {
             return path.Replace('\\', Path.DirectorySeparatorChar);
-        }
-
-        private static void WaitFor(Func<bool> done, int seconds)
-        {
-            for (int i = 0; i < seconds * 10 && !done(); i++)
-            {
-                Application.DoEvents();
-                Thread.Sleep(100);
-            }
         }
 
         // A control bar shown by RecMain as the start does it, without recording.

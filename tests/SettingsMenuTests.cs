@@ -7,6 +7,7 @@ using CyroRel;
 using CyroRel.RecSettingMenu;
 using Lab.CommonLib;
 using Xunit;
+using static Lab.Tests.TestUtil;
 
 namespace Lab.Tests
 {
@@ -14,13 +15,12 @@ namespace Lab.Tests
     // Apply stores the setting where the recording reads it and whose close button leaves it.
     public class SettingsMenuTests : IDisposable
     {
-        private readonly string dir = Path.Combine(Path.GetTempPath(), "menutest" + Guid.NewGuid().ToString("N"));
+        private readonly string dir = NewTempDir();
         private readonly string keepIni = INIFileControl.inipath;
         private readonly RecMain recMain;
 
         public SettingsMenuTests()
         {
-            Directory.CreateDirectory(dir);
             File.WriteAllText(Path.Combine(dir, "conf.ini"),
                 "[CONFIG]\nsavefolder=" + dir + "\naudioinput=Microphone\nuseautostop=1\nautostophour=3\nautostopmin=40\nusepen=0\n");
             INIFileControl.inipath = dir + "\\conf.ini";
@@ -35,21 +35,11 @@ namespace Lab.Tests
             try { Directory.Delete(dir, true); } catch { }
         }
 
-        private static T Ctl<T>(Form f, string name) where T : Control
-        {
-            return (T)f.Controls.Find(name, true)[0];
-        }
-
-        private static void Click(Control c)
-        {
-            typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(c, new object[] { EventArgs.Empty });
-        }
-
         // Clicks the menu entry as the user does; the modal dialog it opens is handed to act from a
         // timer, then closed with its close button (after Apply when apply is true).
         private Form Open(string menuid, bool apply, Action<Form> act)
         {
-            RecMenuItemCtl item = Ctl<FlowLayoutPanel>(recMain, "flowMenu").Controls.Cast<RecMenuItemCtl>().Single(m => m.MENUID == menuid);
+            RecMenuItemCtl item = Find<FlowLayoutPanel>(recMain, "flowMenu").Controls.Cast<RecMenuItemCtl>().Single(m => m.MENUID == menuid);
             Form dialog = null;
             Exception error = null;
             Timer timer = new Timer { Interval = 100 };
@@ -61,10 +51,10 @@ namespace Lab.Tests
                 try
                 {
                     act(dialog);
-                    if (apply) Click(Ctl<Label>(dialog, "lblApply"));
+                    if (apply) Click(Find<Label>(dialog, "lblApply"));
                 }
                 catch (Exception ex) { error = ex; }
-                Click(Ctl<Label>(dialog, "lblCancel"));
+                Click(Find<Label>(dialog, "lblCancel"));
             };
             timer.Start();
             item.GetType().GetMethod("picBody_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(item, new object[] { null, EventArgs.Empty });
@@ -80,12 +70,12 @@ namespace Lab.Tests
             string other = Path.Combine(dir, "other");
             Open("setting_menuname_folder", false, f =>
             {
-                Assert.Equal(dir, Ctl<TextBox>(f, "txtFolder").Text);
-                Ctl<TextBox>(f, "txtFolder").Text = other;
+                Assert.Equal(dir, Find<TextBox>(f, "txtFolder").Text);
+                Find<TextBox>(f, "txtFolder").Text = other;
             });
             Assert.Equal(dir, INIFileControl.GetContentsSaveFolder());
 
-            Open("setting_menuname_folder", true, f => Ctl<TextBox>(f, "txtFolder").Text = other);
+            Open("setting_menuname_folder", true, f => Find<TextBox>(f, "txtFolder").Text = other);
             Assert.Equal(other, INIFileControl.GetContentsSaveFolder());
         }
 
@@ -94,7 +84,7 @@ namespace Lab.Tests
         {
             Open("setting_menuname_encodingconfig", false, f =>
             {
-                ComboBox cbo = Ctl<ComboBox>(f, "cboAudioInput");
+                ComboBox cbo = Find<ComboBox>(f, "cboAudioInput");
                 Assert.Equal(new VidGrab.VideoGrabber().AudioInputs, string.Join("\r\n", cbo.Items.Cast<string>()));
                 Assert.Equal("Microphone", cbo.SelectedItem);
                 cbo.SelectedIndex = cbo.Items.Count - 1;
@@ -104,7 +94,7 @@ namespace Lab.Tests
             string last = null;
             Open("setting_menuname_encodingconfig", true, f =>
             {
-                ComboBox cbo = Ctl<ComboBox>(f, "cboAudioInput");
+                ComboBox cbo = Find<ComboBox>(f, "cboAudioInput");
                 cbo.SelectedIndex = cbo.Items.Count - 1;
                 last = (string)cbo.SelectedItem;
             });
@@ -117,13 +107,13 @@ namespace Lab.Tests
         {
             Open("settng_menuname_boardtoolslink", false, f =>
             {
-                Assert.Equal("off", Ctl<PictureBox>(f, "chkUse").Tag);
-                Click(Ctl<PictureBox>(f, "chkUse"));
+                Assert.Equal("off", Find<PictureBox>(f, "chkUse").Tag);
+                Click(Find<PictureBox>(f, "chkUse"));
             });
             Assert.Equal(0, recMain.m_UsePen);
             Assert.Equal("0", INIFileControl.GetUsePen());
 
-            Open("settng_menuname_boardtoolslink", true, f => Click(Ctl<PictureBox>(f, "chkUse")));
+            Open("settng_menuname_boardtoolslink", true, f => Click(Find<PictureBox>(f, "chkUse")));
             Assert.Equal(1, recMain.m_UsePen);
             Assert.Equal("1", INIFileControl.GetUsePen());
         }
@@ -133,12 +123,12 @@ namespace Lab.Tests
         {
             Open("setting_menuname_autoencodingstop", true, f =>
             {
-                Assert.Equal("3", Ctl<ComboBox>(f, "cboAutoHour").SelectedItem);
-                Assert.Equal("40", Ctl<ComboBox>(f, "cboAutoMinute").SelectedItem);
-                Assert.Equal("on", Ctl<PictureBox>(f, "chkUse").Tag);
-                Ctl<ComboBox>(f, "cboAutoHour").SelectedItem = "4";
-                Ctl<ComboBox>(f, "cboAutoMinute").SelectedItem = "20";
-                Click(Ctl<PictureBox>(f, "chkUse"));
+                Assert.Equal("3", Find<ComboBox>(f, "cboAutoHour").SelectedItem);
+                Assert.Equal("40", Find<ComboBox>(f, "cboAutoMinute").SelectedItem);
+                Assert.Equal("on", Find<PictureBox>(f, "chkUse").Tag);
+                Find<ComboBox>(f, "cboAutoHour").SelectedItem = "4";
+                Find<ComboBox>(f, "cboAutoMinute").SelectedItem = "20";
+                Click(Find<PictureBox>(f, "chkUse"));
             });
             Assert.Equal(new[] { 4, 20, 0 }, new[] { recMain.m_AutoStopHour, recMain.m_AutoStopMin, recMain.m_UseAutoStop });
             Assert.Equal(new[] { "4", "20", "0" }, new[] { INIFileControl.GetAutoStopHour(), INIFileControl.GetAutoStopMin(), INIFileControl.GetUseAutoStop() });
@@ -148,8 +138,8 @@ namespace Lab.Tests
         public void VersionShowsTheProgramVersion()
         {
             Form f = Open("settng_menuname_update", false, _ => { });
-            Assert.NotEqual("''", Ctl<Label>(f, "lblAppName").Text);
-            Assert.Contains(typeof(RecMain).Assembly.GetName().Version.ToString(), Ctl<Label>(f, "lblVersion").Text);
+            Assert.NotEqual("''", Find<Label>(f, "lblAppName").Text);
+            Assert.Contains(typeof(RecMain).Assembly.GetName().Version.ToString(), Find<Label>(f, "lblVersion").Text);
         }
     }
 }
