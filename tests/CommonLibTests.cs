@@ -62,6 +62,9 @@ namespace Lab.Tests
             Assert.Equal("", PubCommonLib.CheckInjection("insert into users values (1)"));
             Assert.Equal("", PubCommonLib.CheckInjection("delete from users"));
             Assert.Equal("selected items", PubCommonLib.CheckInjection("selected items"));
+            Assert.Equal("", PubCommonLib.CheckInjection("Select name From users"));
+            Assert.Equal("", PubCommonLib.CheckInjection("name from sysobjects"));
+            Assert.Equal("", PubCommonLib.CheckInjection("1 drop table users"));
 
             Assert.Equal("", PubCommonLib.Request(null));
             Assert.Equal("def", PubCommonLib.Request("", "def"));
@@ -94,6 +97,7 @@ namespace Lab.Tests
             Assert.Equal("01:02:03", PubCommonLib.Dbl2PosStr(3723.25, false));
             Assert.Equal(3723, PubCommonLib.ReverseMarkerType("01:02:03"));
             Assert.Equal(3723, PubTimeDate.TimespanToSecond(new TimeSpan(1, 2, 3)));
+            Assert.Equal(86401, PubTimeDate.TimespanToSecond(new TimeSpan(1, 0, 0, 1)));
         }
 
         [Fact]
@@ -117,6 +121,9 @@ namespace Lab.Tests
                 PubCommonLib.CreateAppendTextfile(list, "file 'a\\b.mp4'");
                 PubCommonLib.CreateAppendTextfile(list, "");
                 Assert.Equal("file 'a/b.mp4'\r\n", File.ReadAllText(list));
+
+                File.WriteAllText(Path.Combine(dir, "notes"), "");
+                Assert.Equal(Path.Combine(dir, "notes(1)"), PubCommonLib.GetUniqueFileNameWithPath(dir, "notes"));
             }
             finally
             {

@@ -24,6 +24,10 @@ namespace Lab.Tests
                 Assert.Equal(-1, combo.SelectedIndex);
                 Assert.Equal("none", PubComboBox.SelectedNameDropdownList(combo, "none"));
 
+                PubComboBox.SelectedNameComboBox(combo, "Mic\r\nLine In", "Default");
+                Assert.Equal(2, combo.Items.Count);
+                Assert.Equal(0, combo.SelectedIndex);
+
                 PubComboBox.SelectDropdownList(combo, "Mic");
                 Assert.Equal(0, combo.SelectedIndex);
                 PubComboBox.SelectDropdownList(combo, "Gone");

@@ -90,13 +90,13 @@ namespace Lab.CommonLib
             bool have_selected=false;
             foreach (string temp in comboItem)
             {
-                // "Default" selects the first entry and returns at once.
+                // "Default" adds every entry and selects the first.
                 if (_selectedname == "Default")
                 {
                     Dest.Items.Add(temp);                    
                     Dest.SelectedIndex = i;
                     have_selected = true;
-                    return;
+                    continue;
                 }
                 Dest.Items.Add(temp);
                 if (_selectedname == temp)

@@ -110,22 +110,26 @@ namespace Lab.CommonLib
                 {
                     if (BlackList[i] == "select" || BlackList[i] == "insert" || BlackList[i] == "update" || BlackList[i] == "drop" || BlackList[i] == "delete")
                     {
-                        if (BlackList[i] == "select" && (req.IndexOf("from") >= 0 || req.IndexOf("into") >= 0))
+                        if (BlackList[i] == "select" && (req.ToLower().IndexOf("from") >= 0 || req.ToLower().IndexOf("into") >= 0))
                         {
                             chk = false;
                         }
-                        else if (BlackList[i] == "update" && req.IndexOf("set") >= 0)
+                        else if (BlackList[i] == "update" && req.ToLower().IndexOf("set") >= 0)
                         {
                             chk = false;
                         }
-                        else if (BlackList[i] == "insert" && req.IndexOf("into") >= 0)
+                        else if (BlackList[i] == "insert" && req.ToLower().IndexOf("into") >= 0)
                         {
                             chk = false;
                         }
-                        else if (BlackList[i] == "delete" && req.IndexOf("from") >= 0)
+                        else if (BlackList[i] == "delete" && req.ToLower().IndexOf("from") >= 0)
                         {
                             chk = false;
                         }
+                    }
+                    else
+                    {
+                        chk = false;
                     }
                 }
             }
@@ -383,6 +387,7 @@ namespace Lab.CommonLib
         }
         public static string Dbl2PosStr(double _dblPos)
         {
+            _dblPos = Math.Round(_dblPos, 3);
             int hh = (int)_dblPos / (60 * 60);
             int nn = (int)_dblPos % (60 * 60) / 60;
             int ss = (int)_dblPos % 60;
@@ -396,6 +401,7 @@ namespace Lab.CommonLib
         }
         public static string Dbl2PosStr(double _dblPos, bool _visiblemisec)
         {
+            _dblPos = Math.Round(_dblPos, 3);
             int hh = (int)_dblPos / (60 * 60);
             int nn = (int)_dblPos % (60 * 60) / 60;
             int ss = (int)_dblPos % 60;
@@ -453,9 +459,8 @@ namespace Lab.CommonLib
         {
             string file = fileN;
 
-            int dotPos = file.LastIndexOf(".");
-            string filenameWithoutExt = file.Substring(0, dotPos);
-            string fileExt = file.Substring(dotPos + 1);
+            string filenameWithoutExt = System.IO.Path.GetFileNameWithoutExtension(file);
+            string fileExt = System.IO.Path.GetExtension(file);
 
             bool dup = true;
             int i = 0;
@@ -465,7 +470,7 @@ namespace Lab.CommonLib
                 if (File.Exists(System.IO.Path.Combine(dirPath, file)))
                 {
                     i++;
-                    file = filenameWithoutExt + "(" + i + ")." + fileExt;
+                    file = filenameWithoutExt + "(" + i + ")" + fileExt;
                 }
                 else
                 {
@@ -522,7 +527,7 @@ namespace Lab.CommonLib
 
                 if (!(System.IO.Directory.Exists(_folderpath))) System.IO.Directory.CreateDirectory(_folderpath);
 
-                System.IO.StreamWriter writer = new System.IO.StreamWriter(_folderpath + @"\" + filename, true);
+                using System.IO.StreamWriter writer = new System.IO.StreamWriter(_folderpath + @"\" + filename, true);
                 if (bTime)
                 {
                     writer.WriteLine(savemessage + _logmessage);
@@ -567,7 +572,7 @@ namespace Lab.CommonLib
                 if (!(System.IO.Directory.Exists(_folderpath)))
                     System.IO.Directory.CreateDirectory(_folderpath);
 
-                System.IO.StreamWriter writer = new StreamWriter(_folderpath + @"\" + filename, true);
+                using System.IO.StreamWriter writer = new StreamWriter(_folderpath + @"\" + filename, true);
                 if (bTime)
                 {
                     writer.WriteLine(savemessage + _logmessage);

@@ -9,8 +9,8 @@ namespace Lab.CommonLib
             int sec = _t.Seconds;
             int min = _t.Minutes;
             int hour = _t.Hours;
-            // Days are not added. For example, 1:02:03 gives 3723.
-            Int64 totalsec = sec + min * 60 + hour * 60 *60;
+            // For example, 1:02:03 gives 3723 and 1.00:00:01 gives 86401.
+            Int64 totalsec = sec + min * 60 + hour * 60 *60 + _t.Days * 86400L;
             return totalsec;
         }
 
