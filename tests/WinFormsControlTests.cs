@@ -87,6 +87,22 @@ namespace Lab.Tests
                 Assert.Equal(100, volume.Volume);
                 volume.Volume = 40;
                 Assert.Equal(40, volume.Volume);
+
+                // A resize after load changes the ratio of pixels to volume.
+                volume.Size = new Size(100, 7);
+                Mouse(bar, "Down", 10);
+                Mouse(bar, "Up", 100);
+                Assert.Equal(100, reported);
+            }
+        }
+
+        [Fact]
+        public void VolumeSetBeforeLoadOnAnUnevenWidthReadsBack()
+        {
+            using (DraraviaVolume volume = new DraraviaVolume { Size = new Size(150, 7) })
+            {
+                volume.Volume = 50;
+                Assert.Equal(50, volume.Volume);
             }
         }
     }

@@ -22,11 +22,12 @@ namespace RallaZo {
 
         public DraraviaVolume() {
             InitializeComponent();
+            DraraviaVolume_SizeChanged(this, EventArgs.Empty);
         }
         public int Volume {
             get {
                 // Volume is read back from the bar width, and the result is held to 0..100.
-                int nVolume = (int)(pbProgress.Size.Width * pixelPerVolume);
+                int nVolume = (int)Math.Round(pbProgress.Size.Width * pixelPerVolume);
                 if(nVolume > 100) {
                     return 100;
                 } else if(nVolume < 0) {
@@ -35,9 +36,9 @@ namespace RallaZo {
                 return nVolume;
             }
             set {
-                // Turns a volume back into a width using the ratio set at load, e.g. 75 / 0.5 =
-                // 150 px.
-                pbProgress.Size = new Size((int)(value / pixelPerVolume), pbProgress.Size.Height);
+                // Turns a volume back into a width using the ratio of the current width, e.g. 75 /
+                // 0.5 = 150 px.
+                pbProgress.Size = new Size((int)Math.Round(value / pixelPerVolume), pbProgress.Size.Height);
             }
         }
 
@@ -70,6 +71,7 @@ namespace RallaZo {
         }
 
         private void DraraviaVolume_SizeChanged(object sender, EventArgs e) {
+            pixelPerVolume = 100 / Convert.ToDouble(this.Size.Width);
         }
 
         private void pbProgress_MouseDown(object sender, MouseEventArgs e) {
@@ -97,7 +99,7 @@ namespace RallaZo {
 
                 if (OnVolumeChanged != null) {
                     // With a 200 px control, dragging to X = 150 gives 150 * 0.5 = 75.
-                    int pixelVol = (int)(c * pixelPerVolume);
+                    int pixelVol = (int)Math.Round(c * pixelPerVolume);
                     OnVolumeChanged(pixelVol);
                 }
             }
@@ -118,15 +120,15 @@ namespace RallaZo {
                 }
 
                 if (OnVolumeChanged != null) {
-                    int pixelVol = (int)(c * pixelPerVolume);
+                    int pixelVol = (int)Math.Round(c * pixelPerVolume);
                     OnVolumeChanged(pixelVol);
                 }
             }
         }
 
         private void DraraviaVolume_Load(object sender, EventArgs e) {
-            // Fixed once at load from the control width: 100 px gives 1.0 volume per pixel, 200 px
-            // gives 0.5. Later size changes keep this ratio.
+            // From the control width: 100 px gives 1.0 volume per pixel, 200 px gives 0.5. It is
+            // also set at construction and on every size change.
             pixelPerVolume = 100 / Convert.ToDouble(this.Size.Width);
         }
     }
