@@ -37,7 +37,7 @@ namespace Lab.Tests
 
         // Clicks the menu entry as the user does; the modal dialog it opens is handed to act from a
         // timer, then closed with its close button (after Apply when apply is true).
-        private Form Open(string menuid, bool apply, Action<Form> act)
+        private void Open(string menuid, bool apply, Action<Form> act)
         {
             RecMenuItemCtl item = Find<FlowLayoutPanel>(recMain, "flowMenu").Controls.Cast<RecMenuItemCtl>().Single(m => m.MENUID == menuid);
             Form dialog = null;
@@ -61,7 +61,6 @@ namespace Lab.Tests
             timer.Dispose();
             if (error != null) throw error;
             Assert.NotNull(dialog);
-            return dialog;
         }
 
         [Fact]
@@ -137,9 +136,11 @@ namespace Lab.Tests
         [Fact]
         public void VersionShowsTheProgramVersion()
         {
-            Form f = Open("settng_menuname_update", false, _ => { });
-            Assert.NotEqual("''", Find<Label>(f, "lblAppName").Text);
-            Assert.Contains(typeof(RecMain).Assembly.GetName().Version.ToString(), Find<Label>(f, "lblVersion").Text);
+            Open("settng_menuname_update", false, f =>
+            {
+                Assert.NotEqual("''", Find<Label>(f, "lblAppName").Text);
+                Assert.Contains(typeof(RecMain).Assembly.GetName().Version.ToString(), Find<Label>(f, "lblVersion").Text);
+            });
         }
     }
 }

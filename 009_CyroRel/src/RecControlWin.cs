@@ -296,7 +296,7 @@ namespace CyroRel
                          @"<body topmargin=""0"" bottommargin=""0"" leftmargin =""0"" rightmargin =""0"" >" +
                          @"<div class=""h-div"" ><video width=""100%"" height=""100%"" src=""" + filename + @""" autoplay controls></video></div></body></html>";
 
-            using (StreamWriter RTXWrite = new StreamWriter(savepath, true))
+            using (StreamWriter RTXWrite = new StreamWriter(savepath, false))
             {
                 RTXWrite.Write(replaceTXT);
                 RTXWrite.Dispose();

@@ -77,18 +77,23 @@ namespace CyroRel.RecSettingMenu {
                 //폴더 설정
                 CyroRel.SubForm.FrmSavefolder frmSavefolder = new SubForm.FrmSavefolder();
                 frmSavefolder.ShowDialog();
+                frmSavefolder.Dispose();
             }else if(menuid == "setting_menuname_encodingconfig") {    //인코딩 설정
                 SubForm.FrmEncodingConfig frmEncodingConfig = new SubForm.FrmEncodingConfig();
                 frmEncodingConfig.ShowDialog();
+                frmEncodingConfig.Dispose();
             }else if(menuid == "setting_menuname_autoencodingstop") {  //오토 종료
                 SubForm.FrmAutoStopConfig frmAutoStopConfig = new SubForm.FrmAutoStopConfig();
                 frmAutoStopConfig.ShowDialog(recMain);
+                frmAutoStopConfig.Dispose();
             } else if(menuid == "settng_menuname_boardtoolslink") {    //보드 연동설정
                 SubForm.FrmBoardConfig frmBoardConfig = new SubForm.FrmBoardConfig();
                 frmBoardConfig.ShowDialog(recMain);
+                frmBoardConfig.Dispose();
             } else if(menuid == "settng_menuname_update") {    //프로그램 버전 정보
                 SubForm.FrmVersion frmVersion = new SubForm.FrmVersion();
                 frmVersion.ShowDialog();
+                frmVersion.Dispose();
             } else if(menuid == "settng_menuname_lmsupload") {    //LMS 업로드
                 string filter = "Video file(*.mp4) | *.mp4; | 모든 파일(*.*) | *.* ";
                 string title = "Lecoder로 녹화했던 영상을 선택하세요(mp4).";
@@ -124,6 +129,7 @@ namespace CyroRel.RecSettingMenu {
                     }
 
                 }
+                dlg.Dispose();
             }
         }
 
