@@ -32,7 +32,7 @@ namespace MainWindowApp
             {
                 string key = e.Args[i].Replace("--", "");
 
-                arguments.Add(key, e.Args[i+1]);
+                arguments[key] = e.Args[i+1];
             }
         }
     }

@@ -1,4 +1,6 @@
+using System;
 using System.Windows;
+using Lab.CommonLib;
 using MainWindowApp.View;
 using MainWindowApp.Model;
 using MainWindowApp.ViewModel;
@@ -19,6 +21,7 @@ namespace MainWindowApp
         private MouseCursorManager mouseCursorManager;
 
         private const int EraserThickness = 10;
+        private string noteXmlPath;
         public FennoRioHandle()
         {
         }
@@ -127,12 +130,13 @@ namespace MainWindowApp
 
         public void WriteNoteXML()
         {
-            penCanvasControl.WriteNoteXML(@"D:\a.xml");
+            noteXmlPath = PubCommonLib.GetUniqueFileNameWithPath(Environment.GetFolderPath(Environment.SpecialFolder.MyDocuments), "note.xml");
+            penCanvasControl.WriteNoteXML(noteXmlPath);
         }
 
         public void LoadNoteXML()
         { 
-            penCanvasControl.ReadNoteXML(@"D:\a.xml");
+            penCanvasControl.ReadNoteXML(noteXmlPath);
         }
 
         public void EraseAll()

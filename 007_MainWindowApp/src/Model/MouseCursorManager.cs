@@ -24,6 +24,18 @@ namespace MainWindowApp.Model {
         [DllImport("user32.dll")]
         private static extern IntPtr CreateIconIndirect([In] ref ICONINFO piconinfo);
 
+        [DllImport("user32.dll")]
+        private static extern bool DestroyIcon(IntPtr hIcon);
+
+        [DllImport("gdi32.dll")]
+        private static extern bool DeleteObject(IntPtr hObject);
+
+        // Owns a cursor made by CreateIconIndirect and destroys it when released.
+        private class SafeCursorHandle : Microsoft.Win32.SafeHandles.SafeHandleZeroOrMinusOneIsInvalid {
+            public SafeCursorHandle(IntPtr handle) : base(true) { SetHandle(handle); }
+            protected override bool ReleaseHandle() => DestroyIcon(handle);
+        }
+
         struct ICONINFO {
             public bool fIcon;
             public int xHotspot;
@@ -83,15 +95,21 @@ namespace MainWindowApp.Model {
 
         private Cursor BitmapToCursor(Bitmap bitmap, int hot_x, int hot_y) {
             ICONINFO tmp = new ICONINFO();
-            GetIconInfo(bitmap.GetHicon(), out tmp);
+            IntPtr hIcon = bitmap.GetHicon();
+            GetIconInfo(hIcon, out tmp);
             tmp.xHotspot = hot_x;
             tmp.yHotspot = hot_y;
             tmp.fIcon = false;
-            return ConvertCursorType(new System.Windows.Forms.Cursor(CreateIconIndirect(ref tmp)));
+            IntPtr hCursor = CreateIconIndirect(ref tmp);
+            DestroyIcon(hIcon);
+            DeleteObject(tmp.hbmMask);
+            DeleteObject(tmp.hbmColor);
+            bitmap.Dispose();
+            return ConvertCursorType(new System.Windows.Forms.Cursor(hCursor));
         }
 
         private System.Windows.Input.Cursor ConvertCursorType(System.Windows.Forms.Cursor fromCursor) {
-            return CursorInteropHelper.Create(new Microsoft.Win32.SafeHandles.SafeFileHandle(fromCursor.Handle, false));
+            return CursorInteropHelper.Create(new SafeCursorHandle(fromCursor.Handle));
         }
     }
 }

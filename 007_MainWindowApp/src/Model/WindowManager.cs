@@ -76,9 +76,9 @@ namespace MainWindowApp.Model
             }
             log.Info(string.Format("else"));
 
-            mainWindow.Left = DpiUtil.CalcX(SystemParameters.PrimaryScreenWidth) - mainWindow.Width;
+            mainWindow.Left = SystemParameters.PrimaryScreenWidth - mainWindow.Width;
             mainWindow.Top = 0;
-            mainWindow.Height = DpiUtil.CalcX(mainHeight);
+            mainWindow.Height = mainHeight;
         }
 
         /// <summary>

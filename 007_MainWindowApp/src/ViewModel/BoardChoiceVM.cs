@@ -109,9 +109,10 @@ namespace MainWindowApp.ViewModel
                         return;
                     }
                 }
-                catch
+                catch (Exception ex)
                 {
-
+                    MessageBox.Show(ex.Message);
+                    return;
                 }
             }
 

@@ -110,7 +110,7 @@ namespace MainWindowApp.ViewModel
         private void KeyDownCommandMethod(System.Windows.Input.KeyEventArgs e)
         {
             // 화살표촤 키 누르면 PPT 이동하기
-            if (e.Key == Key.Left || e.Key == Key.Return || e.Key == Key.PageUp)
+            if (e.Key == Key.Left || e.Key == Key.PageUp)
             {
                 ExecutePPTPrev();
             }
@@ -268,12 +268,14 @@ namespace MainWindowApp.ViewModel
 
             monitorScreenList = new List<MonitorScreenData>();
 
+            scalingFactor = PresentationSource.FromVisual(FennoRioNoteView).CompositionTarget.TransformToDevice.M11;
+
             // 모니터 갯수확인하기 위해
             int nIndex = 0;
             int curScreenIndex = nIndex;
             foreach (Screen screen in System.Windows.Forms.Screen.AllScreens)
             {
-                if (screen.Bounds.Contains(new System.Drawing.Point(Convert.ToInt32(FennoRioNoteView.Left), Convert.ToInt32(FennoRioNoteView.Top))))
+                if (screen.Bounds.Contains(new System.Drawing.Point(Convert.ToInt32(FennoRioNoteView.Left * scalingFactor), Convert.ToInt32(FennoRioNoteView.Top * scalingFactor))))
                 {
                     curScreenIndex = nIndex;
                 }

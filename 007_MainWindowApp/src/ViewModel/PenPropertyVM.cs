@@ -271,10 +271,8 @@ namespace MainWindowApp.ViewModel
 
         void KeyDownCommandMethod(KeyEventArgs e)
         {
-            if (e.Key == Key.Return) { Console.WriteLine("Enter"); }
-            else if (e.Key == Key.Escape) { Console.WriteLine("Escape"); }
-            
-            this.PenPropertyView.Close();
+            if (e.Key == Key.Return) { Console.WriteLine("Enter"); ClickApplyCommandMethod(); }
+            else if (e.Key == Key.Escape) { Console.WriteLine("Escape"); this.PenPropertyView.Close(); }
         }
 
         public IntPtr GetWindowHandle(Window window)
