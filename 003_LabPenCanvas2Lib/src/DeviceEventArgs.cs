@@ -39,7 +39,7 @@ namespace Lab.PenCanvas2Lib
         
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            return InputID.GetHashCode() ^ Point.GetHashCode() ^ IsStylus.GetHashCode() ^ Pressure.GetHashCode();
         }
 
         public override string ToString()

@@ -28,6 +28,7 @@ namespace Lab.PenCanvas2Lib.Note
 
         //チョークSパターン
         internal Dictionary<int, System.Drawing.Bitmap> chalkPattern;
+        private Random patternRand = new Random();
 
         //ちょっと描く用
         private System.Drawing.PointF currentPoint;
@@ -91,6 +92,13 @@ namespace Lab.PenCanvas2Lib.Note
 
                 SolidBrush brush_colorKey = new SolidBrush(chalkColorKey);
                 g.FillRegion(brush_colorKey, chalkRegion);
+
+                brush_colorKey.Dispose();
+                tempRegion.Dispose();
+                chalkGP.Dispose();
+                chalkRegion.Dispose();
+                clearBrush.Dispose();
+                g.Dispose();
             }
         }
 
@@ -184,12 +192,12 @@ namespace Lab.PenCanvas2Lib.Note
         private void DrawPoint(Graphics g, System.Windows.Point pt)
         {
             int chalkRadius = (int)((NoteThickness / 1.7) + 0.5);
-            Random rand = new Random(0);
-            int j = rand.Next(9);
+            int j = patternRand.Next(MAX_PATTERN);
             //色キーを出す
             ImageAttributes attr = new ImageAttributes();
             attr.SetColorKey(chalkColorKey, chalkColorKey);
             g.DrawImage(chalkPattern[j], new Rectangle((int)pt.X, (int)pt.Y, chalkRadius * 2, chalkRadius * 2), 0, 0, chalkRadius * 2, chalkRadius * 2, System.Drawing.GraphicsUnit.Pixel, attr);
+            attr.Dispose();
         }
 
         internal override void DrawCurve(Graphics g)
