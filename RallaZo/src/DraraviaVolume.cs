@@ -7,7 +7,7 @@ namespace RallaZo {
     public partial class DraraviaVolume : UserControl {
         private int currentPos = 0;
         private int timePos;
-        private double pixelPerVolume = 0;
+        private double volumePerPixel = 0;
 
         private bool bCurrentMove = false;
 
@@ -27,7 +27,7 @@ namespace RallaZo {
         public int Volume {
             get {
                 // Volume is read back from the bar width, and the result is held to 0..100.
-                int nVolume = (int)Math.Round(pbProgress.Size.Width * pixelPerVolume);
+                int nVolume = (int)Math.Round(pbProgress.Size.Width * volumePerPixel);
                 if(nVolume > 100) {
                     return 100;
                 } else if(nVolume < 0) {
@@ -38,7 +38,7 @@ namespace RallaZo {
             set {
                 // Turns a volume back into a width using the ratio of the current width, e.g. 75 /
                 // 0.5 = 150 px.
-                pbProgress.Size = new Size((int)Math.Round(value / pixelPerVolume), pbProgress.Size.Height);
+                pbProgress.Size = new Size((int)Math.Round(value / volumePerPixel), pbProgress.Size.Height);
             }
         }
 
@@ -71,7 +71,7 @@ namespace RallaZo {
         }
 
         private void DraraviaVolume_SizeChanged(object sender, EventArgs e) {
-            pixelPerVolume = 100 / Convert.ToDouble(this.Size.Width);
+            volumePerPixel = 100 / Convert.ToDouble(this.Size.Width);
         }
 
         private void pbProgress_MouseDown(object sender, MouseEventArgs e) {
@@ -99,7 +99,7 @@ namespace RallaZo {
 
                 if (OnVolumeChanged != null) {
                     // With a 200 px control, dragging to X = 150 gives 150 * 0.5 = 75.
-                    int pixelVol = (int)Math.Round(c * pixelPerVolume);
+                    int pixelVol = (int)Math.Round(c * volumePerPixel);
                     OnVolumeChanged(pixelVol);
                 }
             }
@@ -120,7 +120,7 @@ namespace RallaZo {
                 }
 
                 if (OnVolumeChanged != null) {
-                    int pixelVol = (int)Math.Round(c * pixelPerVolume);
+                    int pixelVol = (int)Math.Round(c * volumePerPixel);
                     OnVolumeChanged(pixelVol);
                 }
             }
@@ -129,7 +129,7 @@ namespace RallaZo {
         private void DraraviaVolume_Load(object sender, EventArgs e) {
             // From the control width: 100 px gives 1.0 volume per pixel, 200 px gives 0.5. It is
             // also set at construction and on every size change.
-            pixelPerVolume = 100 / Convert.ToDouble(this.Size.Width);
+            volumePerPixel = 100 / Convert.ToDouble(this.Size.Width);
         }
     }
 }
