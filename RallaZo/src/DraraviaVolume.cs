@@ -86,20 +86,20 @@ namespace RallaZo {
                 return;
 
             if (bCurrentMove) {
-                int c;
+                int barWidth;
                 // The mouse can report X below zero or past the right edge while the button is
                 // held, so it is clamped to the bar's range. Both picture boxes start at x = 0, so
                 // X means the same bar width whichever one sends the event.
-                c = Math.Max(0, Math.Min(e.X, pbBg.Width));
+                barWidth = Math.Max(0, Math.Min(e.X, pbBg.Width));
                 if (sender == pbBg) {
-                    pbProgress.Size = new Size(c, pbProgress.Height);
+                    pbProgress.Size = new Size(barWidth, pbProgress.Height);
                 } else if (sender == pbProgress) {
-                    pbProgress.Size = new Size(c, pbProgress.Height);
+                    pbProgress.Size = new Size(barWidth, pbProgress.Height);
                 }
 
                 if (OnVolumeChanged != null) {
                     // With a 200 px control, dragging to X = 150 gives 150 * 0.5 = 75.
-                    int pixelVol = (int)Math.Round(c * volumePerPixel);
+                    int pixelVol = (int)Math.Round(barWidth * volumePerPixel);
                     OnVolumeChanged(pixelVol);
                 }
             }
@@ -111,16 +111,16 @@ namespace RallaZo {
 
             if (e.Button == System.Windows.Forms.MouseButtons.Left) {
                 bCurrentMove = false;
-                int c;
-                c = Math.Max(0, Math.Min(e.X, pbBg.Width));
+                int barWidth;
+                barWidth = Math.Max(0, Math.Min(e.X, pbBg.Width));
                 if (sender == pbBg) {
-                    pbProgress.Size = new Size(c, pbProgress.Height);
+                    pbProgress.Size = new Size(barWidth, pbProgress.Height);
                 } else if (sender == pbProgress) {
-                    pbProgress.Size = new Size(c, pbProgress.Height);
+                    pbProgress.Size = new Size(barWidth, pbProgress.Height);
                 }
 
                 if (OnVolumeChanged != null) {
-                    int pixelVol = (int)Math.Round(c * volumePerPixel);
+                    int pixelVol = (int)Math.Round(barWidth * volumePerPixel);
                     OnVolumeChanged(pixelVol);
                 }
             }
