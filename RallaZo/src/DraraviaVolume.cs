@@ -99,8 +99,7 @@ namespace RallaZo {
 
                 if (OnVolumeChanged != null) {
                     // With a 200 px control, dragging to X = 150 gives 150 * 0.5 = 75.
-                    int pixelVol = (int)Math.Round(barWidth * volumePerPixel);
-                    OnVolumeChanged(pixelVol);
+                    OnVolumeChanged((int)Math.Round(barWidth * volumePerPixel));
                 }
             }
         }
@@ -120,8 +119,7 @@ namespace RallaZo {
                 }
 
                 if (OnVolumeChanged != null) {
-                    int pixelVol = (int)Math.Round(barWidth * volumePerPixel);
-                    OnVolumeChanged(pixelVol);
+                    OnVolumeChanged((int)Math.Round(barWidth * volumePerPixel));
                 }
             }
         }
