@@ -248,51 +248,51 @@ namespace Lab.CommonLib
             {
                 if (type == 1)
                 {
-                    return Convert.ToDateTime(sDate).Year + "년 " + PubCommonLib.n2c(Convert.ToInt32(Convert.ToDateTime(sDate).Month)) + "월 " + PubCommonLib.n2c(Convert.ToInt32(Convert.ToDateTime(sDate).Day)) + "일";
+                    return Convert.ToDateTime(sDate).Year + "년 " + PubCommonLib.n2c(Convert.ToDateTime(sDate).Month) + "월 " + PubCommonLib.n2c(Convert.ToDateTime(sDate).Day) + "일";
                 }
                 else if (type == 2)
                 {
-                    return Convert.ToDateTime(sDate).Year + "." + PubCommonLib.n2c(Convert.ToInt32(Convert.ToDateTime(sDate).Month)) + "." + PubCommonLib.n2c(Convert.ToInt32(Convert.ToDateTime(sDate).Day));
+                    return Convert.ToDateTime(sDate).Year + "." + PubCommonLib.n2c(Convert.ToDateTime(sDate).Month) + "." + PubCommonLib.n2c(Convert.ToDateTime(sDate).Day);
                 }
                 else if (type == 3)
                 {
-                    return Convert.ToDateTime(sDate).Year + PubCommonLib.n2c(Convert.ToInt32(Convert.ToDateTime(sDate).Month)) + PubCommonLib.n2c(Convert.ToInt32(Convert.ToDateTime(sDate).Day));
+                    return Convert.ToDateTime(sDate).Year + PubCommonLib.n2c(Convert.ToDateTime(sDate).Month) + PubCommonLib.n2c(Convert.ToDateTime(sDate).Day);
                 }
                 else if (type == 4)
                 {
-                    return Convert.ToDateTime(sDate).Year + "-" + PubCommonLib.n2c(Convert.ToInt32(Convert.ToDateTime(sDate).Month)) + "-" + PubCommonLib.n2c(Convert.ToInt32(Convert.ToDateTime(sDate).Day));
+                    return Convert.ToDateTime(sDate).Year + "-" + PubCommonLib.n2c(Convert.ToDateTime(sDate).Month) + "-" + PubCommonLib.n2c(Convert.ToDateTime(sDate).Day);
                 }
                 else if (type == 5)
                 {
-                    return Convert.ToDateTime(sDate).Year + "." + PubCommonLib.n2c(Convert.ToInt32(Convert.ToDateTime(sDate).Month)) + "." + PubCommonLib.n2c(Convert.ToInt32(Convert.ToDateTime(sDate).Day)) + " " + PubCommonLib.n2c(Convert.ToInt32(Convert.ToDateTime(sDate).Hour)) + ":" + PubCommonLib.n2c(Convert.ToInt32(Convert.ToDateTime(sDate).Minute));
+                    return Convert.ToDateTime(sDate).Year + "." + PubCommonLib.n2c(Convert.ToDateTime(sDate).Month) + "." + PubCommonLib.n2c(Convert.ToDateTime(sDate).Day) + " " + PubCommonLib.n2c(Convert.ToDateTime(sDate).Hour) + ":" + PubCommonLib.n2c(Convert.ToDateTime(sDate).Minute);
                 }
                 else if (type == 6)
                 {
-                    return Convert.ToDateTime(sDate).Year + "/" + PubCommonLib.n2c(Convert.ToInt32(Convert.ToDateTime(sDate).Month)) + "/" + PubCommonLib.n2c(Convert.ToInt32(Convert.ToDateTime(sDate).Day));
+                    return Convert.ToDateTime(sDate).Year + "/" + PubCommonLib.n2c(Convert.ToDateTime(sDate).Month) + "/" + PubCommonLib.n2c(Convert.ToDateTime(sDate).Day);
                 }
                 else if (type == 7)
                 {
-                    return PubCommonLib.n2c(Convert.ToInt32(Convert.ToDateTime(sDate).Hour)) + ":" + PubCommonLib.n2c(Convert.ToInt32(Convert.ToDateTime(sDate).Minute));
+                    return PubCommonLib.n2c(Convert.ToDateTime(sDate).Hour) + ":" + PubCommonLib.n2c(Convert.ToDateTime(sDate).Minute);
                 }
                 else if (type == 8)
                 {
-                    return Convert.ToDateTime(sDate).Year + PubCommonLib.n2c(Convert.ToInt32(Convert.ToDateTime(sDate).Month)) + PubCommonLib.n2c(Convert.ToInt32(Convert.ToDateTime(sDate).Day)) + PubCommonLib.n2c(Convert.ToInt32(Convert.ToDateTime(sDate).Hour)) + PubCommonLib.n2c(Convert.ToInt32(Convert.ToDateTime(sDate).Minute)) + PubCommonLib.n2c(Convert.ToInt32(Convert.ToDateTime(sDate).Second)) ;
+                    return Convert.ToDateTime(sDate).Year + PubCommonLib.n2c(Convert.ToDateTime(sDate).Month) + PubCommonLib.n2c(Convert.ToDateTime(sDate).Day) + PubCommonLib.n2c(Convert.ToDateTime(sDate).Hour) + PubCommonLib.n2c(Convert.ToDateTime(sDate).Minute) + PubCommonLib.n2c(Convert.ToDateTime(sDate).Second) ;
                 }
                 else if (type == 9)
                 {
-                    return Convert.ToDateTime(sDate).Year + "-" + PubCommonLib.n2c(Convert.ToInt32(Convert.ToDateTime(sDate).Month)) + "-" + PubCommonLib.n2c(Convert.ToInt32(Convert.ToDateTime(sDate).Day)) + " " + PubCommonLib.n2c(Convert.ToInt32(Convert.ToDateTime(sDate).Hour)) + ":" + PubCommonLib.n2c(Convert.ToInt32(Convert.ToDateTime(sDate).Minute))+ ":" + PubCommonLib.n2c(Convert.ToInt32(Convert.ToDateTime(sDate).Second));
+                    return Convert.ToDateTime(sDate).Year + "-" + PubCommonLib.n2c(Convert.ToDateTime(sDate).Month) + "-" + PubCommonLib.n2c(Convert.ToDateTime(sDate).Day) + " " + PubCommonLib.n2c(Convert.ToDateTime(sDate).Hour) + ":" + PubCommonLib.n2c(Convert.ToDateTime(sDate).Minute)+ ":" + PubCommonLib.n2c(Convert.ToDateTime(sDate).Second);
                 }
                 else if (type == 10)
                 {
-                    return PubCommonLib.n2c(Convert.ToInt32(Convert.ToDateTime(sDate).Hour)) + ":" + PubCommonLib.n2c(Convert.ToInt32(Convert.ToDateTime(sDate).Minute)) + ":" + PubCommonLib.n2c(Convert.ToInt32(Convert.ToDateTime(sDate).Second));
+                    return PubCommonLib.n2c(Convert.ToDateTime(sDate).Hour) + ":" + PubCommonLib.n2c(Convert.ToDateTime(sDate).Minute) + ":" + PubCommonLib.n2c(Convert.ToDateTime(sDate).Second);
                 }
                 else if (type == 11)
                 {
-                    return PubCommonLib.n2c(Convert.ToInt32(Convert.ToDateTime(sDate).Hour)) + PubCommonLib.n2c(Convert.ToInt32(Convert.ToDateTime(sDate).Minute)) + PubCommonLib.n2c(Convert.ToInt32(Convert.ToDateTime(sDate).Second));
+                    return PubCommonLib.n2c(Convert.ToDateTime(sDate).Hour) + PubCommonLib.n2c(Convert.ToDateTime(sDate).Minute) + PubCommonLib.n2c(Convert.ToDateTime(sDate).Second);
                 }
                 else if (type == 12)
                 {
-                    return Convert.ToDateTime(sDate).Year + PubCommonLib.n2c(Convert.ToInt32(Convert.ToDateTime(sDate).Month)) + PubCommonLib.n2c(Convert.ToInt32(Convert.ToDateTime(sDate).Day)) + "_" + PubCommonLib.n2c(Convert.ToInt32(Convert.ToDateTime(sDate).Hour)) + PubCommonLib.n2c(Convert.ToInt32(Convert.ToDateTime(sDate).Minute)) + PubCommonLib.n2c(Convert.ToInt32(Convert.ToDateTime(sDate).Second));
+                    return Convert.ToDateTime(sDate).Year + PubCommonLib.n2c(Convert.ToDateTime(sDate).Month) + PubCommonLib.n2c(Convert.ToDateTime(sDate).Day) + "_" + PubCommonLib.n2c(Convert.ToDateTime(sDate).Hour) + PubCommonLib.n2c(Convert.ToDateTime(sDate).Minute) + PubCommonLib.n2c(Convert.ToDateTime(sDate).Second);
                 }
                 return "";
             }
@@ -426,7 +426,7 @@ namespace Lab.CommonLib
         {
             int ret = 0;
 
-            ret = PubCommonLib.NullPass(_time.Substring(0, 2), 0) * (int)(60 * 60) + PubCommonLib.NullPass(_time.Substring(3, 2), 0) * 60 + PubCommonLib.NullPass(_time.Substring(6, 2), 0);
+            ret = PubCommonLib.NullPass(_time.Substring(0, 2), 0) * (60 * 60) + PubCommonLib.NullPass(_time.Substring(3, 2), 0) * 60 + PubCommonLib.NullPass(_time.Substring(6, 2), 0);
             return ret;
         }
         public static string GetIPAddress()
@@ -487,15 +487,15 @@ namespace Lab.CommonLib
 
             //Hour to save log.
             temp = DateTime.Now.Hour;
-            filename = PubCommonLib.n2c(Convert.ToInt32(temp));
+            filename = PubCommonLib.n2c(temp);
 
             //Minute to save log.
             temp = DateTime.Now.Minute;
-            filename += PubCommonLib.n2c(Convert.ToInt32(temp));
+            filename += PubCommonLib.n2c(temp);
 
             //Second to save log.
             temp = DateTime.Now.Second;
-            filename += PubCommonLib.n2c(Convert.ToInt32(temp));
+            filename += PubCommonLib.n2c(temp);
 
             return filename;
         }
