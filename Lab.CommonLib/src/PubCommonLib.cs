@@ -375,15 +375,11 @@ namespace Lab.CommonLib
         }
         public static string ConvertMarkerType(double _pos)
         {
-            string ret = "00:00:00";
-
             double hh = Math.Floor(_pos / (60 * 60));
             double nn = Math.Floor((_pos - hh * (60 * 60)) / 60);
             double ss = Math.Floor((_pos - hh * (60 * 60) - nn * 60));
 
-            ret = PubCommonLib.nnc((int)hh, 2) + ":" + PubCommonLib.nnc((int)nn, 2) + ":" + PubCommonLib.nnc((int)ss, 2);
-
-            return ret;
+            return PubCommonLib.nnc((int)hh, 2) + ":" + PubCommonLib.nnc((int)nn, 2) + ":" + PubCommonLib.nnc((int)ss, 2);
         }
         public static string Dbl2PosStr(double _dblPos)
         {
@@ -395,9 +391,7 @@ namespace Lab.CommonLib
             _dblPos -= (int)_dblPos;
             int ms = (int)(_dblPos * 1000 + 0.5);
 
-            string strPos = string.Format("{0:00}:{1:00}:{2:00}.{3:000}", hh, nn, ss, ms);
-
-            return strPos;
+            return string.Format("{0:00}:{1:00}:{2:00}.{3:000}", hh, nn, ss, ms);
         }
         public static string Dbl2PosStr(double _dblPos, bool _visiblemisec)
         {
@@ -424,14 +418,10 @@ namespace Lab.CommonLib
         }
         public static int ReverseMarkerType(string _time)
         {
-            int ret = 0;
-
-            ret = PubCommonLib.NullPass(_time.Substring(0, 2), 0) * (60 * 60) + PubCommonLib.NullPass(_time.Substring(3, 2), 0) * 60 + PubCommonLib.NullPass(_time.Substring(6, 2), 0);
-            return ret;
+            return PubCommonLib.NullPass(_time.Substring(0, 2), 0) * (60 * 60) + PubCommonLib.NullPass(_time.Substring(3, 2), 0) * 60 + PubCommonLib.NullPass(_time.Substring(6, 2), 0);
         }
         public static string GetIPAddress()
         {
-            string IPAddr = "";
             IPAddress[] arrIP = Dns.GetHostEntry(Dns.GetHostName()).AddressList;
             for (int i = 0; i < arrIP.Length; i++)
             {
@@ -439,8 +429,7 @@ namespace Lab.CommonLib
 
                 if (arrIP[i].AddressFamily == System.Net.Sockets.AddressFamily.InterNetwork)
                 {
-                    IPAddr = arrIP[i].ToString();
-                    return IPAddr;
+                    return arrIP[i].ToString();
                 }
             }
 
@@ -448,11 +437,7 @@ namespace Lab.CommonLib
         }
         public static string Html2Sql(string strContent)
         {
-            string aStr = strContent;
-
-            aStr = aStr.Replace("'", "''");
-
-            return aStr;
+            return strContent.Replace("'", "''");
 
         }
         public static string GetUniqueFileNameWithPath(string dirPath, string fileN)

@@ -10,8 +10,7 @@ namespace Lab.CommonLib
             int min = _t.Minutes;
             int hour = _t.Hours;
             // For example, 1:02:03 gives 3723 and 1.00:00:01 gives 86401.
-            Int64 totalsec = sec + min * 60 + hour * 60 *60 + _t.Days * 86400L;
-            return totalsec;
+            return sec + min * 60 + hour * 60 *60 + _t.Days * 86400L;
         }
 
 

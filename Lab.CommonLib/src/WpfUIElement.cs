@@ -19,8 +19,7 @@ namespace Lab.CommonLib
         public static Point GetRelativePosition(Visual main, Visual element)
         {
             GeneralTransform childTransform = element.TransformToAncestor(main);
-            Point childPoint = childTransform.Transform(new Point(0, 0));
-            return childPoint;
+            return childTransform.Transform(new Point(0, 0));
         }
     }
 
