@@ -144,84 +144,84 @@ namespace Lab.CommonLib
             }
         }
 
-        public static string NullPass(string a)
+        public static string NullPass(string value)
         {
-            if (a == null || a.Trim() == "")
+            if (value == null || value.Trim() == "")
             {
                 return "";
             }
             else
             {
-                return a.Trim();
+                return value.Trim();
             }
         }
 
-        public static string NullPass(string a, string b)
+        public static string NullPass(string value, string defaultValue)
         {
-            if (a == null || a.Trim() == "")
+            if (value == null || value.Trim() == "")
             {
-                return b;
+                return defaultValue;
             }
             else
             {
-                return a;
+                return value;
             }
         }
 
-        public static int NullPass(string a, int b)
+        public static int NullPass(string value, int defaultValue)
         {
             try
             {
-                if (a == null || a.Trim() == "")
+                if (value == null || value.Trim() == "")
                 {
-                    return b;
+                    return defaultValue;
                 }
                 else
                 {
-                    return int.Parse(a);
+                    return int.Parse(value);
                 }
             }
             catch
             {
-                return b;
+                return defaultValue;
             }
         }
 
-        public static double NullPass(string a, double b)
+        public static double NullPass(string value, double defaultValue)
         {
             try
             {
-                if (a == null || a.Trim() == "")
+                if (value == null || value.Trim() == "")
                 {
-                    return b;
+                    return defaultValue;
                 }
                 else
                 {
-                    return double.Parse(a);
+                    return double.Parse(value);
                 }
             }
             catch
             {
-                return b;
+                return defaultValue;
             }
         }
 
-        public static float NullPass(string a, float b)
+        public static float NullPass(string value, float defaultValue)
         {
             try
             {
-                if (a == null || a.Trim() == "")
+                if (value == null || value.Trim() == "")
                 {
-                    return b;
+                    return defaultValue;
                 }
                 else
                 {
-                    return float.Parse(a);
+                    return float.Parse(value);
                 }
             }
             catch
             {
-                return b;
+                return defaultValue;
             }
         }
 
