@@ -65,25 +65,25 @@ namespace Lab.CommonLib
 
             return temp;
         }
-        public static double Request(string strRequest, double intDefault)
+        public static double Request(string strRequest, double dblDefault)
         {
             double temp = 0;
 
             try
             {
-                if (strRequest == null || strRequest == "") temp = intDefault;
+                if (strRequest == null || strRequest == "") temp = dblDefault;
                 else temp = double.Parse(CheckInjection(strRequest));
             }
             catch
             {
-                temp = intDefault;
+                temp = dblDefault;
             }
 
             return temp;
         }      
         public static string CheckInjection(string req)
         {
-            bool chk = true;
+            bool isSafe = true;
             string[] BlackList = new string[] 
 			{
 				"information_schema.tables",	"xp_",						"sp_",
@@ -112,29 +112,29 @@ namespace Lab.CommonLib
                     {
                         if (BlackList[i] == "select" && (req.ToLower().IndexOf("from") >= 0 || req.ToLower().IndexOf("into") >= 0))
                         {
-                            chk = false;
+                            isSafe = false;
                         }
                         else if (BlackList[i] == "update" && req.ToLower().IndexOf("set") >= 0)
                         {
-                            chk = false;
+                            isSafe = false;
                         }
                         else if (BlackList[i] == "insert" && req.ToLower().IndexOf("into") >= 0)
                         {
-                            chk = false;
+                            isSafe = false;
                         }
                         else if (BlackList[i] == "delete" && req.ToLower().IndexOf("from") >= 0)
                         {
-                            chk = false;
+                            isSafe = false;
                         }
                     }
                     else
                     {
-                        chk = false;
+                        isSafe = false;
                     }
                 }
             }
 
-            if (chk)
+            if (isSafe)
             {
                 return req;
             }
@@ -677,11 +677,11 @@ namespace Lab.CommonLib
             string[] Suffix = { "GB", "MB", "KB", "Bytes" };
 
 
-            long _intGB = (long)Math.Pow(1024, Suffix.Length - 1);
+            long unit = (long)Math.Pow(1024, Suffix.Length - 1);
             foreach (string size in Suffix)
             {
-                if (bytes >= _intGB) return String.Format("{0:##.##} {1}", decimal.Divide(bytes, _intGB), size);
-                _intGB /= 1024;
+                if (bytes >= unit) return String.Format("{0:##.##} {1}", decimal.Divide(bytes, unit), size);
+                unit /= 1024;
             }
 
             return "0 Bytes";
