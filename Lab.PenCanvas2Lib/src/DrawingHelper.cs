@@ -21,9 +21,9 @@ namespace Lab.PenCanvas2Lib
             if (left <= srcBitmap.PixelWidth && top <= srcBitmap.PixelHeight && right >= 0 && bottom >= 0 && left != right && top != bottom)
             {
                 Int32Rect sourceRect = new Int32Rect(left, top, right - left, bottom - top);
-                byte[] buffer1 = new byte[(sourceRect.Height * sourceRect.Width * srcBitmap.Format.BitsPerPixel) / 8];
-                srcBitmap.CopyPixels(sourceRect, buffer1, (sourceRect.Width * srcBitmap.Format.BitsPerPixel) / 8, 0);
-                targetBitmap.WritePixels(sourceRect, buffer1, (sourceRect.Width * srcBitmap.Format.BitsPerPixel) / 8, 0);
+                byte[] buffer = new byte[(sourceRect.Height * sourceRect.Width * srcBitmap.Format.BitsPerPixel) / 8];
+                srcBitmap.CopyPixels(sourceRect, buffer, (sourceRect.Width * srcBitmap.Format.BitsPerPixel) / 8, 0);
+                targetBitmap.WritePixels(sourceRect, buffer, (sourceRect.Width * srcBitmap.Format.BitsPerPixel) / 8, 0);
             }
         }
         
@@ -31,9 +31,9 @@ namespace Lab.PenCanvas2Lib
         public static void BitBlt(WriteableBitmap srcBitmap, WriteableBitmap targetBitmap)
         {
             Int32Rect sourceRect = new Int32Rect(0, 0, targetBitmap.PixelWidth, targetBitmap.PixelHeight);
-            byte[] buffer1 = new byte[srcBitmap.PixelHeight * srcBitmap.BackBufferStride];
-            srcBitmap.CopyPixels(buffer1, srcBitmap.BackBufferStride, 0);
-            targetBitmap.WritePixels(sourceRect, buffer1, targetBitmap.BackBufferStride, 0, 0);
+            byte[] buffer = new byte[srcBitmap.PixelHeight * srcBitmap.BackBufferStride];
+            srcBitmap.CopyPixels(buffer, srcBitmap.BackBufferStride, 0);
+            targetBitmap.WritePixels(sourceRect, buffer, targetBitmap.BackBufferStride, 0, 0);
         }
 
         public static Bitmap CreateBitmapFromWriteableBitmap(WriteableBitmap srcBitmap)
@@ -68,9 +68,9 @@ namespace Lab.PenCanvas2Lib
                     if (!RectangleHitTest(srcRect, currentBitmapRect))
                         continue;
 
-                    byte[] buffer1 = new byte[(currentBitmapRect.Height * currentBitmapRect.Width * srcBitmap.Format.BitsPerPixel) / 8];
-                    srcBitmap.CopyPixels(currentBitmapRect, buffer1, (currentBitmapRect.Width * srcBitmap.Format.BitsPerPixel) / 8, 0);
-                    targetBitmapList[targetBitmapIndex].WritePixels(new Int32Rect(0,0,drawingWidth, drawingHeight), buffer1, (drawingWidth * srcBitmap.Format.BitsPerPixel) / 8, 0);
+                    byte[] buffer = new byte[(currentBitmapRect.Height * currentBitmapRect.Width * srcBitmap.Format.BitsPerPixel) / 8];
+                    srcBitmap.CopyPixels(currentBitmapRect, buffer, (currentBitmapRect.Width * srcBitmap.Format.BitsPerPixel) / 8, 0);
+                    targetBitmapList[targetBitmapIndex].WritePixels(new Int32Rect(0,0,drawingWidth, drawingHeight), buffer, (drawingWidth * srcBitmap.Format.BitsPerPixel) / 8, 0);
                 }
             }
         }
