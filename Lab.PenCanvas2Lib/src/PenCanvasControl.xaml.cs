@@ -255,8 +255,8 @@ namespace Lab.PenCanvas2Lib
         private void RedrawScreen()
         {
             if (screenBuffer == null) return;
-            WriteableBitmap b = DrawingHelper.CreateCompatibleWritableBitmap(screenBuffer.PixelWidth, screenBuffer.PixelHeight, screenBuffer);
-            System.Drawing.Bitmap bmp = DrawingHelper.CreateBitmapFromWriteableBitmap(b);
+            WriteableBitmap drawingBuffer = DrawingHelper.CreateCompatibleWritableBitmap(screenBuffer.PixelWidth, screenBuffer.PixelHeight, screenBuffer);
+            System.Drawing.Bitmap bmp = DrawingHelper.CreateBitmapFromWriteableBitmap(drawingBuffer);
             System.Drawing.Graphics g = System.Drawing.Graphics.FromImage(bmp);
             foreach (BaseNote note in GetShownNoteList(visibleIDList))
             {
@@ -272,9 +272,9 @@ namespace Lab.PenCanvas2Lib
             }
             g.Dispose();
             bmp.Dispose();
-            b.Freeze();
+            drawingBuffer.Freeze();
 
-            DrawingHelper.BitBlt(b, screenBuffer);
+            DrawingHelper.BitBlt(drawingBuffer, screenBuffer);
             DrawingHelper.CopyToScreen(ScreenRect, screenBuffer, screenBufferPartList);
         }
 

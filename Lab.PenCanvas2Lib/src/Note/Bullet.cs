@@ -115,8 +115,8 @@ namespace Lab.PenCanvas2Lib.Note
         //ブレットを描く(透過部分は描かない) ここがとても重い
         internal virtual void DrawBullet(WriteableBitmap screenBuffer, List<WriteableBitmap> screenBufferPartList)
         {
-            WriteableBitmap b = (baseScreenBuffer == null) ? (WriteableBitmap)screenBuffer.Clone() : (WriteableBitmap)baseScreenBuffer.Clone();
-            Bitmap bmp = DrawingHelper.CreateBitmapFromWriteableBitmap(b);
+            WriteableBitmap drawingBuffer = (baseScreenBuffer == null) ? (WriteableBitmap)screenBuffer.Clone() : (WriteableBitmap)baseScreenBuffer.Clone();
+            Bitmap bmp = DrawingHelper.CreateBitmapFromWriteableBitmap(drawingBuffer);
             Graphics g = System.Drawing.Graphics.FromImage(bmp);
 
             int left = (int)(bulletPoint.X - bulletHotSpot[bulletType].X);
@@ -125,10 +125,10 @@ namespace Lab.PenCanvas2Lib.Note
 
             g.Dispose();
             bmp.Dispose();
-            b.Freeze();
+            drawingBuffer.Freeze();
             //画像切り出し
             Int32Rect imgRect = new Int32Rect(left, top, bulletImage[bulletType].Width, bulletImage[bulletType].Height);
-            DrawingHelper.BitBlt(imgRect, b, screenBuffer);
+            DrawingHelper.BitBlt(imgRect, drawingBuffer, screenBuffer);
 
             if (screenBufferPartList == null) return;
             DrawingHelper.CopyToScreen(imgRect, screenBuffer, screenBufferPartList);

@@ -115,8 +115,8 @@ namespace Lab.PenCanvas2Lib.Note
             Int32Rect imgRect = new Int32Rect((int)(e.Point.X) - chalkRadius, (int)(e.Point.Y) - chalkRadius, chalkRadius * 2, chalkRadius * 2);
 
             //漆黒のメモリの彼方へ
-            WriteableBitmap b = (WriteableBitmap)screenBuffer.Clone();
-            Bitmap bmp = DrawingHelper.CreateBitmapFromWriteableBitmap(b);
+            WriteableBitmap drawingBuffer = (WriteableBitmap)screenBuffer.Clone();
+            Bitmap bmp = DrawingHelper.CreateBitmapFromWriteableBitmap(drawingBuffer);
             Graphics g = System.Drawing.Graphics.FromImage(bmp);
             g.SmoothingMode = SmoothingMode.HighQuality;
 
@@ -125,9 +125,9 @@ namespace Lab.PenCanvas2Lib.Note
 
             g.Dispose();
             bmp.Dispose();
-            b.Freeze();
+            drawingBuffer.Freeze();
 
-            DrawingHelper.BitBlt(imgRect, b, screenBuffer);
+            DrawingHelper.BitBlt(imgRect, drawingBuffer, screenBuffer);
             baseScreenBuffer = (WriteableBitmap)screenBuffer.Clone();
         }
 
@@ -228,8 +228,8 @@ namespace Lab.PenCanvas2Lib.Note
         public override void ShowNote(WriteableBitmap screenBuffer, List<WriteableBitmap> screenBufferPartList)
         {
             isPlaying = false;
-            WriteableBitmap b = (WriteableBitmap)screenBuffer.Clone();
-            Bitmap bmp = DrawingHelper.CreateBitmapFromWriteableBitmap(b);
+            WriteableBitmap drawingBuffer = (WriteableBitmap)screenBuffer.Clone();
+            Bitmap bmp = DrawingHelper.CreateBitmapFromWriteableBitmap(drawingBuffer);
             Graphics g = System.Drawing.Graphics.FromImage(bmp);
 
             DrawCurve(g);
@@ -238,10 +238,10 @@ namespace Lab.PenCanvas2Lib.Note
             bounds.Inflate((float)NoteThickness, (float)NoteThickness);
             g.Dispose();
             bmp.Dispose();
-            b.Freeze();
+            drawingBuffer.Freeze();
 
             Int32Rect imgRect = new Int32Rect((int)bounds.X, (int)bounds.Y, (int)bounds.Width, (int)bounds.Height);
-            DrawingHelper.BitBlt(imgRect, b, screenBuffer);
+            DrawingHelper.BitBlt(imgRect, drawingBuffer, screenBuffer);
 
             if (screenBufferPartList == null) return;
             DrawingHelper.CopyToScreen(imgRect, screenBuffer, screenBufferPartList);
@@ -277,18 +277,18 @@ namespace Lab.PenCanvas2Lib.Note
                 }
             }
 
-            WriteableBitmap b = (WriteableBitmap)screenBuffer.Clone();
-            Bitmap bmp = DrawingHelper.CreateBitmapFromWriteableBitmap(b);
+            WriteableBitmap drawingBuffer = (WriteableBitmap)screenBuffer.Clone();
+            Bitmap bmp = DrawingHelper.CreateBitmapFromWriteableBitmap(drawingBuffer);
             Graphics g = System.Drawing.Graphics.FromImage(bmp);
 
             for (int i = lastPlayedIndex; i < lastIdx; i++) DrawCurve(g, i);
             g.Dispose();
             bmp.Dispose();
-            b.Freeze();
+            drawingBuffer.Freeze();
 
             bounds.Inflate((float)NoteThickness, (float)NoteThickness);
             Int32Rect imgRect = new Int32Rect((int)bounds.Left, (int)bounds.Top, (int)bounds.Width, (int)bounds.Height);
-            DrawingHelper.BitBlt(imgRect, b, screenBuffer);
+            DrawingHelper.BitBlt(imgRect, drawingBuffer, screenBuffer);
             if (screenBufferPartList != null) DrawingHelper.CopyToScreen(imgRect, screenBuffer, screenBufferPartList);
             MakeRegion();
             lastPlayedIndex = lastIdx;

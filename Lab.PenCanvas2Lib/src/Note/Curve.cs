@@ -134,19 +134,19 @@ namespace Lab.PenCanvas2Lib.Note
         //描き始めの画面にノート全体を描き、rectの範囲だけ画面と分割画像に写す
         internal virtual void DrawLine(WriteableBitmap screenBuffer, List<WriteableBitmap> screenBufferPartList, RectangleF rect)
         {
-            WriteableBitmap b = (baseScreenBuffer == null) ? (WriteableBitmap)screenBuffer.Clone() : (WriteableBitmap)baseScreenBuffer.Clone();
-            Bitmap bmp = DrawingHelper.CreateBitmapFromWriteableBitmap(b);
+            WriteableBitmap drawingBuffer = (baseScreenBuffer == null) ? (WriteableBitmap)screenBuffer.Clone() : (WriteableBitmap)baseScreenBuffer.Clone();
+            Bitmap bmp = DrawingHelper.CreateBitmapFromWriteableBitmap(drawingBuffer);
             Graphics g = System.Drawing.Graphics.FromImage(bmp);
 
             DrawCurve(g);
 
             g.Dispose();
             bmp.Dispose();
-            b.Freeze();
+            drawingBuffer.Freeze();
 
             rect.Inflate((float)NoteThickness, (float)NoteThickness);
             Int32Rect imgRect = new Int32Rect((int)rect.X, (int)rect.Y, (int)rect.Width + 1, (int)rect.Height + 1);
-            DrawingHelper.BitBlt(imgRect, b, screenBuffer);
+            DrawingHelper.BitBlt(imgRect, drawingBuffer, screenBuffer);
 
             if (screenBufferPartList == null) return;
             DrawingHelper.CopyToScreen(imgRect, screenBuffer, screenBufferPartList);

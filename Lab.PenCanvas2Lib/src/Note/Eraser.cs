@@ -55,16 +55,16 @@ namespace Lab.PenCanvas2Lib.Note
 
         private void Erase(WriteableBitmap screenBuffer, List<WriteableBitmap> screenBufferPartList, int fromIdx)
         {
-            WriteableBitmap b = (WriteableBitmap)screenBuffer.Clone();
-            Bitmap bmp = DrawingHelper.CreateBitmapFromWriteableBitmap(b);
+            WriteableBitmap drawingBuffer = (WriteableBitmap)screenBuffer.Clone();
+            Bitmap bmp = DrawingHelper.CreateBitmapFromWriteableBitmap(drawingBuffer);
             Graphics g = System.Drawing.Graphics.FromImage(bmp);
             RectangleF bounds = DrawEraser(g, fromIdx);
             g.Dispose();
             bmp.Dispose();
-            b.Freeze();
+            drawingBuffer.Freeze();
 
             Int32Rect imgRect = new Int32Rect((int)bounds.X, (int)bounds.Y, (int)bounds.Width + 1, (int)bounds.Height + 1);
-            DrawingHelper.BitBlt(imgRect, b, screenBuffer);
+            DrawingHelper.BitBlt(imgRect, drawingBuffer, screenBuffer);
 
             if (screenBufferPartList == null) return;
             DrawingHelper.CopyToScreen(imgRect, screenBuffer, screenBufferPartList);

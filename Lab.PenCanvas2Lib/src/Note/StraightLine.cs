@@ -69,16 +69,16 @@ namespace Lab.PenCanvas2Lib.Note
             bounds.Union(endPoint);
             bounds.Inflate(NoteThickness, NoteThickness);
 
-            WriteableBitmap b = (baseScreenBuffer == null) ? (WriteableBitmap)screenBuffer.Clone() : (WriteableBitmap)baseScreenBuffer.Clone();
-            Bitmap bmp = DrawingHelper.CreateBitmapFromWriteableBitmap(b);
+            WriteableBitmap drawingBuffer = (baseScreenBuffer == null) ? (WriteableBitmap)screenBuffer.Clone() : (WriteableBitmap)baseScreenBuffer.Clone();
+            Bitmap bmp = DrawingHelper.CreateBitmapFromWriteableBitmap(drawingBuffer);
             Graphics g = System.Drawing.Graphics.FromImage(bmp);
             DrawNote(g);
             g.Dispose();
             bmp.Dispose();
-            b.Freeze();
+            drawingBuffer.Freeze();
 
             Int32Rect imgRect = new Int32Rect((int)bounds.X, (int)bounds.Y, (int)bounds.Width + 1, (int)bounds.Height + 1);
-            DrawingHelper.BitBlt(imgRect, b, screenBuffer);
+            DrawingHelper.BitBlt(imgRect, drawingBuffer, screenBuffer);
 
             if (screenBufferPartList == null) return;
             DrawingHelper.CopyToScreen(imgRect, screenBuffer, screenBufferPartList);
