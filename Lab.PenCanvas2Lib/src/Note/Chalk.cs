@@ -168,7 +168,7 @@ namespace Lab.PenCanvas2Lib.Note
         {
             if (initPointIdx == 0) currentPoint = CoordinateManager.PointToPointF(pointList[0]);
 
-            GraphicsPath g = new GraphicsPath();
+            GraphicsPath linePath = new GraphicsPath();
             for (int i = 0; i <= 12; i++)
             {
                 PointF point = new PointF(0f, 0f);
@@ -178,13 +178,13 @@ namespace Lab.PenCanvas2Lib.Note
                     point.X += (float)(k * pointList[j + initPointIdx].X);
                     point.Y += (float)(k * pointList[j + initPointIdx].Y);
                 }
-                g.AddLine(currentPoint, point);
+                linePath.AddLine(currentPoint, point);
                 currentPoint = point;
             }
-            curvePath.AddPath(g, true);
-            g.Widen(pen);
-            updateRect = g.GetBounds();
-            g.Dispose();
+            curvePath.AddPath(linePath, true);
+            linePath.Widen(pen);
+            updateRect = linePath.GetBounds();
+            linePath.Dispose();
             return updateRect;
         }
         

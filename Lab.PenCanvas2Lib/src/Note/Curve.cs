@@ -122,12 +122,12 @@ namespace Lab.PenCanvas2Lib.Note
                 }
             }
 
-            GraphicsPath g = new GraphicsPath();
-            g.AddLines(points);
-            g.Widen(pen);
-            curvePath.AddPath(g, false);
-            RectangleF updateRect = g.GetBounds();
-            g.Dispose();
+            GraphicsPath linePath = new GraphicsPath();
+            linePath.AddLines(points);
+            linePath.Widen(pen);
+            curvePath.AddPath(linePath, false);
+            RectangleF updateRect = linePath.GetBounds();
+            linePath.Dispose();
             return updateRect;
         }
 
