@@ -266,14 +266,14 @@ namespace Lab.PenCanvas2Lib.Note
             RectangleF bounds = new RectangleF();
             for (int i = lastPlayedIndex; i < lastIdx; i++)
             {
-                RectangleF bounds2 = AddLine(curvePath, i);
+                RectangleF lineBounds = AddLine(curvePath, i);
                 if (i == lastPlayedIndex)
                 {
-                    bounds = bounds2;
+                    bounds = lineBounds;
                 }
                 else
                 {
-                    bounds = RectangleF.Union(bounds, bounds2);
+                    bounds = RectangleF.Union(bounds, lineBounds);
                 }
             }
 

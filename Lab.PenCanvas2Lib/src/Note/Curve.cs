@@ -188,8 +188,8 @@ namespace Lab.PenCanvas2Lib.Note
             RectangleF bounds = new RectangleF();
             for (int i = lastPlayedIndex; i < lastIdx; i++)
             {
-                RectangleF bounds2 = AddLine(curvePath, i);
-                bounds = (i == lastPlayedIndex) ? bounds2 : RectangleF.Union(bounds, bounds2);
+                RectangleF lineBounds = AddLine(curvePath, i);
+                bounds = (i == lastPlayedIndex) ? lineBounds : RectangleF.Union(bounds, lineBounds);
             }
 
             if (lastIdx > lastPlayedIndex) DrawLine(screenBuffer, screenBufferPartList, bounds);
