@@ -48,7 +48,7 @@ namespace Lab.PenCanvas2Lib.Note
             int chalkRadius = (int)((NoteThickness / 1.7) + 0.5);
             Random rand = new Random();
             //属性情報からカラーコードを作る
-            System.Drawing.Color drawColor = Color.FromArgb((int)NoteColor.A, (int)NoteColor.R, (int)NoteColor.G, (int)NoteColor.B);
+            System.Drawing.Color drawColor = Color.FromArgb(NoteColor.A, NoteColor.R, NoteColor.G, NoteColor.B);
             for (int j = 0; j < MAX_PATTERN; j++)
             {
                 chalkPattern[j] = new Bitmap(chalkRadius * 2, chalkRadius * 2);
@@ -174,7 +174,7 @@ namespace Lab.PenCanvas2Lib.Note
                 PointF point = new PointF(0f, 0f);
                 for (int j = 0; j < 4; j++)
                 {
-                    double k = CalcBSplineConstant(j, (double)i / 12.0);
+                    double k = CalcBSplineConstant(j, i / 12.0);
                     point.X += (float)(k * pointList[j + initPointIdx].X);
                     point.Y += (float)(k * pointList[j + initPointIdx].Y);
                 }
@@ -213,7 +213,7 @@ namespace Lab.PenCanvas2Lib.Note
                 PointF point = new PointF(0, 0);
                 for (int j = 0; j < 4; j++)
                 {
-                    double k = CalcBSplineConstant(j, (double)i / 12.0);
+                    double k = CalcBSplineConstant(j, i / 12.0);
                     point.X += (float)(k * pointList[j + initPoint].X);
                     point.Y += (float)(k * pointList[j + initPoint].Y);
                 }

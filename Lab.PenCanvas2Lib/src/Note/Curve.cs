@@ -116,7 +116,7 @@ namespace Lab.PenCanvas2Lib.Note
             {
                 for (int j = 0; j < 4; j++)
                 {
-                    double k = CalcBSplineConstant(j, (double)i / 12.0);
+                    double k = CalcBSplineConstant(j, i / 12.0);
                     points[i].X += (float)(k * pointList[j + initPointIdx].X);
                     points[i].Y += (float)(k * pointList[j + initPointIdx].Y);
                 }
