@@ -42,7 +42,7 @@ namespace Lab.PenCanvas2Lib.Note
             //とりあえず仮
             MakeBullet(bulletType);
 
-            baseScreenBuffer = (WriteableBitmap)screenBuffer.Clone();
+            baseScreenBuffer = screenBuffer.Clone();
             baseScreenBuffer.Freeze();
             DrawBullet(screenBuffer, screenBufferPartList);
             baseScreenBuffer = null;
@@ -56,7 +56,7 @@ namespace Lab.PenCanvas2Lib.Note
 
         public override void DeviceButtonDown(WriteableBitmap screenBuffer, List<WriteableBitmap> screenBufferPartList, DeviceEventArgs e)
         {
-            baseScreenBuffer = (WriteableBitmap)screenBuffer.Clone();
+            baseScreenBuffer = screenBuffer.Clone();
             baseScreenBuffer.Freeze();
             MakeBullet(bulletType);
             bulletPoint = e.Point;
@@ -115,7 +115,7 @@ namespace Lab.PenCanvas2Lib.Note
         //ブレットを描く(透過部分は描かない) ここがとても重い
         internal virtual void DrawBullet(WriteableBitmap screenBuffer, List<WriteableBitmap> screenBufferPartList)
         {
-            WriteableBitmap drawingBuffer = (baseScreenBuffer == null) ? (WriteableBitmap)screenBuffer.Clone() : (WriteableBitmap)baseScreenBuffer.Clone();
+            WriteableBitmap drawingBuffer = (baseScreenBuffer == null) ? screenBuffer.Clone() : baseScreenBuffer.Clone();
             Bitmap bmp = DrawingHelper.CreateBitmapFromWriteableBitmap(drawingBuffer);
             Graphics g = System.Drawing.Graphics.FromImage(bmp);
 

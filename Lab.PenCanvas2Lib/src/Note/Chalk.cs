@@ -115,7 +115,7 @@ namespace Lab.PenCanvas2Lib.Note
             Int32Rect imgRect = new Int32Rect((int)(e.Point.X) - chalkRadius, (int)(e.Point.Y) - chalkRadius, chalkRadius * 2, chalkRadius * 2);
 
             //漆黒のメモリの彼方へ
-            WriteableBitmap drawingBuffer = (WriteableBitmap)screenBuffer.Clone();
+            WriteableBitmap drawingBuffer = screenBuffer.Clone();
             Bitmap bmp = DrawingHelper.CreateBitmapFromWriteableBitmap(drawingBuffer);
             Graphics g = System.Drawing.Graphics.FromImage(bmp);
             g.SmoothingMode = SmoothingMode.HighQuality;
@@ -128,7 +128,7 @@ namespace Lab.PenCanvas2Lib.Note
             drawingBuffer.Freeze();
 
             DrawingHelper.BitBlt(imgRect, drawingBuffer, screenBuffer);
-            baseScreenBuffer = (WriteableBitmap)screenBuffer.Clone();
+            baseScreenBuffer = screenBuffer.Clone();
         }
 
         public override void DeviceMove(WriteableBitmap screenBuffer, List<WriteableBitmap> screenBufferPartList, DeviceEventArgs e)
@@ -228,7 +228,7 @@ namespace Lab.PenCanvas2Lib.Note
         public override void ShowNote(WriteableBitmap screenBuffer, List<WriteableBitmap> screenBufferPartList)
         {
             isPlaying = false;
-            WriteableBitmap drawingBuffer = (WriteableBitmap)screenBuffer.Clone();
+            WriteableBitmap drawingBuffer = screenBuffer.Clone();
             Bitmap bmp = DrawingHelper.CreateBitmapFromWriteableBitmap(drawingBuffer);
             Graphics g = System.Drawing.Graphics.FromImage(bmp);
 
@@ -258,7 +258,7 @@ namespace Lab.PenCanvas2Lib.Note
                 lastPlayedIndex = 0;
                 curvePath.Reset();
                 curvePath.FillMode = curveFillMode;
-                baseScreenBuffer = (WriteableBitmap)screenBuffer.Clone();
+                baseScreenBuffer = screenBuffer.Clone();
                 baseScreenBuffer.Freeze();
             }
 
@@ -277,7 +277,7 @@ namespace Lab.PenCanvas2Lib.Note
                 }
             }
 
-            WriteableBitmap drawingBuffer = (WriteableBitmap)screenBuffer.Clone();
+            WriteableBitmap drawingBuffer = screenBuffer.Clone();
             Bitmap bmp = DrawingHelper.CreateBitmapFromWriteableBitmap(drawingBuffer);
             Graphics g = System.Drawing.Graphics.FromImage(bmp);
 

@@ -82,7 +82,7 @@ namespace Lab.PenCanvas2Lib.Note
             }
 
             startTime = DateTime.Now;
-            baseScreenBuffer = (WriteableBitmap)screenBuffer.Clone();
+            baseScreenBuffer = screenBuffer.Clone();
             baseScreenBuffer.Freeze();
         }
 
@@ -134,7 +134,7 @@ namespace Lab.PenCanvas2Lib.Note
         //描き始めの画面にノート全体を描き、rectの範囲だけ画面と分割画像に写す
         internal virtual void DrawLine(WriteableBitmap screenBuffer, List<WriteableBitmap> screenBufferPartList, RectangleF rect)
         {
-            WriteableBitmap drawingBuffer = (baseScreenBuffer == null) ? (WriteableBitmap)screenBuffer.Clone() : (WriteableBitmap)baseScreenBuffer.Clone();
+            WriteableBitmap drawingBuffer = (baseScreenBuffer == null) ? screenBuffer.Clone() : baseScreenBuffer.Clone();
             Bitmap bmp = DrawingHelper.CreateBitmapFromWriteableBitmap(drawingBuffer);
             Graphics g = System.Drawing.Graphics.FromImage(bmp);
 
@@ -181,7 +181,7 @@ namespace Lab.PenCanvas2Lib.Note
                 lastPlayedIndex = 0;
                 curvePath.Reset();
                 curvePath.FillMode = curveFillMode;
-                baseScreenBuffer = (WriteableBitmap)screenBuffer.Clone();
+                baseScreenBuffer = screenBuffer.Clone();
                 baseScreenBuffer.Freeze();
             }
 

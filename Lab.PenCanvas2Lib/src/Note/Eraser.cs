@@ -55,7 +55,7 @@ namespace Lab.PenCanvas2Lib.Note
 
         private void Erase(WriteableBitmap screenBuffer, List<WriteableBitmap> screenBufferPartList, int fromIdx)
         {
-            WriteableBitmap drawingBuffer = (WriteableBitmap)screenBuffer.Clone();
+            WriteableBitmap drawingBuffer = screenBuffer.Clone();
             Bitmap bmp = DrawingHelper.CreateBitmapFromWriteableBitmap(drawingBuffer);
             Graphics g = System.Drawing.Graphics.FromImage(bmp);
             RectangleF bounds = DrawEraser(g, fromIdx);

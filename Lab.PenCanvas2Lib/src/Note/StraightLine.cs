@@ -44,7 +44,7 @@ namespace Lab.PenCanvas2Lib.Note
         {
             startPoint = e.Point;
             endPoint = e.Point;
-            baseScreenBuffer = (WriteableBitmap)screenBuffer.Clone();
+            baseScreenBuffer = screenBuffer.Clone();
             baseScreenBuffer.Freeze();
             DrawLine(screenBuffer, screenBufferPartList, e.Point);
         }
@@ -69,7 +69,7 @@ namespace Lab.PenCanvas2Lib.Note
             bounds.Union(endPoint);
             bounds.Inflate(NoteThickness, NoteThickness);
 
-            WriteableBitmap drawingBuffer = (baseScreenBuffer == null) ? (WriteableBitmap)screenBuffer.Clone() : (WriteableBitmap)baseScreenBuffer.Clone();
+            WriteableBitmap drawingBuffer = (baseScreenBuffer == null) ? screenBuffer.Clone() : baseScreenBuffer.Clone();
             Bitmap bmp = DrawingHelper.CreateBitmapFromWriteableBitmap(drawingBuffer);
             Graphics g = System.Drawing.Graphics.FromImage(bmp);
             DrawNote(g);
