@@ -215,10 +215,8 @@ namespace Lab.PenCanvas2Lib
             XElement rootElement = new XElement("note");
             note.Add(rootElement);
 
-            XAttribute identifier = new XAttribute("identifier", "labpencanvas");
-            XAttribute version = new XAttribute("version", "1.0");
-            rootElement.Add(identifier);
-            rootElement.Add(version);
+            rootElement.Add(new XAttribute("identifier", "labpencanvas"));
+            rootElement.Add(new XAttribute("version", "1.0"));
 
             lock (this.noteList)
             {
@@ -242,8 +240,7 @@ namespace Lab.PenCanvas2Lib
         /// <param name="filepath">저장될 File 경로</param>
         public void WriteNoteXML(string filepath)
         {
-            XDocument note = this.MakeNoteXML();
-            note.Save(filepath);
+            this.MakeNoteXML().Save(filepath);
         }
 
         internal enum NoteXMLType : int

@@ -139,10 +139,8 @@ namespace Lab.PenCanvas2Lib.Note
         {
             XElement bullet_property = new XElement("bullet_property");
             obj.Add(bullet_property);
-            XElement position = new XElement("point_data", bulletPoint.X.ToString() + " " + bulletPoint.Y.ToString());
-            XElement type = new XElement("type", bulletType);
-            bullet_property.Add(position);
-            bullet_property.Add(type);
+            bullet_property.Add(new XElement("point_data", bulletPoint.X.ToString() + " " + bulletPoint.Y.ToString()));
+            bullet_property.Add(new XElement("type", bulletType));
         }
     }
 }

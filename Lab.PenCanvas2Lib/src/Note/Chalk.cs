@@ -311,10 +311,8 @@ namespace Lab.PenCanvas2Lib.Note
         //ESTの作成
         internal override void MakeEST(XElement obj)
         {
-            XAttribute type = new XAttribute("type", "chalk");
-            XAttribute id = new XAttribute("id", ID);
-            obj.Add(type);
-            obj.Add(id);
+            obj.Add(new XAttribute("type", "chalk"));
+            obj.Add(new XAttribute("id", ID));
 
             XElement nonpressure_curve_property = new XElement("nonpressure_curve_property");
             obj.Add(nonpressure_curve_property);
