@@ -595,17 +595,17 @@ namespace Lab.PenCanvas2Lib
         /// </summary>
         private ParseReturnCode ParseHideProperty(XElement objElement, BaseNote objbase)
         {
-            XElement notepadproperty = objElement.Element("hide_property");
-            if (notepadproperty == null)
+            XElement propertyElement = objElement.Element("hide_property");
+            if (propertyElement == null)
                 return ParseReturnCode.InvalidFormat;
 
             //Hide Note Data 파싱
-            Int64 uniqueID = 0;
-            ParseReturnCode neturnCode = this.GetElementData<Int64>(notepadproperty, "hide_id", ref uniqueID);
+            Int64 targetID = 0;
+            ParseReturnCode neturnCode = this.GetElementData<Int64>(propertyElement, "hide_id", ref targetID);
             if (neturnCode != ParseReturnCode.Success)
                 return neturnCode;
 
-            ((Hide)objbase).TargetID = uniqueID;
+            ((Hide)objbase).TargetID = targetID;
 
             return ParseReturnCode.Success;
         }
