@@ -87,14 +87,14 @@ namespace Lab.PenCanvas2Lib.Note
                 Region chalkRegion = new Region(new RectangleF(0, 0, chalkRadius * 2, chalkRadius * 2));
                 GraphicsPath chalkGP = new GraphicsPath();
                 chalkGP.AddEllipse(0, 0, chalkRadius * 2, chalkRadius * 2);
-                Region tempRegion = new Region(chalkGP);
-                chalkRegion.Exclude(tempRegion);
+                Region circleRegion = new Region(chalkGP);
+                chalkRegion.Exclude(circleRegion);
 
                 SolidBrush brush_colorKey = new SolidBrush(chalkColorKey);
                 g.FillRegion(brush_colorKey, chalkRegion);
 
                 brush_colorKey.Dispose();
-                tempRegion.Dispose();
+                circleRegion.Dispose();
                 chalkGP.Dispose();
                 chalkRegion.Dispose();
                 clearBrush.Dispose();
@@ -192,11 +192,11 @@ namespace Lab.PenCanvas2Lib.Note
         private void DrawPoint(Graphics g, System.Windows.Point pt)
         {
             int chalkRadius = (int)((NoteThickness / 1.7) + 0.5);
-            int j = patternRand.Next(MAX_PATTERN);
+            int patternIndex = patternRand.Next(MAX_PATTERN);
             //色キーを出す
             ImageAttributes attr = new ImageAttributes();
             attr.SetColorKey(chalkColorKey, chalkColorKey);
-            g.DrawImage(chalkPattern[j], new Rectangle((int)pt.X, (int)pt.Y, chalkRadius * 2, chalkRadius * 2), 0, 0, chalkRadius * 2, chalkRadius * 2, System.Drawing.GraphicsUnit.Pixel, attr);
+            g.DrawImage(chalkPattern[patternIndex], new Rectangle((int)pt.X, (int)pt.Y, chalkRadius * 2, chalkRadius * 2), 0, 0, chalkRadius * 2, chalkRadius * 2, System.Drawing.GraphicsUnit.Pixel, attr);
             attr.Dispose();
         }
 
