@@ -31,8 +31,8 @@ namespace Lab.PenCanvas2Lib
             {
                 if (primaryScreenSize.Width > maxBaseControlWidth)
                 {
-                    double displayHeigth = maxBaseControlWidth * primaryScreenSize.Height / primaryScreenSize.Width;
-                    baseControlSize = new Size(maxBaseControlWidth, displayHeigth);
+                    double displayHeight = maxBaseControlWidth * primaryScreenSize.Height / primaryScreenSize.Width;
+                    baseControlSize = new Size(maxBaseControlWidth, displayHeight);
                 }
                 else
                 {
