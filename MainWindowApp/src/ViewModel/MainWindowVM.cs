@@ -26,11 +26,11 @@ namespace MainWindowApp.ViewModel
         private PPTAutomation pptAutomation = new PPTAutomation();
 
         // 펜 3개의 속성 (종류, 색, 두께)
-        private ToolbarMeunProperty[] penProperties = new ToolbarMeunProperty[]
+        private ToolbarMenuProperty[] penProperties = new ToolbarMenuProperty[]
         {
-            new ToolbarMeunProperty(ColorConvert.HexToMediaColor("#FF3E3E"), FennoRioTypeToolsDefine.Pen, 2),
-            new ToolbarMeunProperty(ColorConvert.HexToMediaColor("#2F80ED"), FennoRioTypeToolsDefine.Brush, 8),
-            new ToolbarMeunProperty(ColorConvert.HexToMediaColor("#F2C94C"), FennoRioTypeToolsDefine.Highlighter, 16),
+            new ToolbarMenuProperty(ColorConvert.HexToMediaColor("#FF3E3E"), FennoRioTypeToolsDefine.Pen, 2),
+            new ToolbarMenuProperty(ColorConvert.HexToMediaColor("#2F80ED"), FennoRioTypeToolsDefine.Brush, 8),
+            new ToolbarMenuProperty(ColorConvert.HexToMediaColor("#F2C94C"), FennoRioTypeToolsDefine.Highlighter, 16),
         };
         private int selectedPenIndex = 0;
 
@@ -91,7 +91,7 @@ namespace MainWindowApp.ViewModel
                 int.TryParse(App.arguments["monitor"], out monitorIndex);
             log.Info(string.Format("LoadedCommandMethod : monitor {0}", monitorIndex));
 
-            ToolbarMeunProperty pen = penProperties[selectedPenIndex];
+            ToolbarMenuProperty pen = penProperties[selectedPenIndex];
             fennoRioHandle.Open(true, pen.SelectedFennoRioTypeToolsDefine, pen.SelectedThickness, pen.SelectedColor, false, monitorIndex);
             ApplyPen(selectedPenIndex);
 
@@ -131,8 +131,8 @@ namespace MainWindowApp.ViewModel
         {
             if (selectedPenIndex == _index)
             {
-                ToolbarMeunProperty prop = penProperties[_index];
-                ToolbarMeunProperty editProp = new ToolbarMeunProperty(prop.SelectedColor, prop.SelectedFennoRioTypeToolsDefine, prop.SelectedThickness);
+                ToolbarMenuProperty prop = penProperties[_index];
+                ToolbarMenuProperty editProp = new ToolbarMenuProperty(prop.SelectedColor, prop.SelectedFennoRioTypeToolsDefine, prop.SelectedThickness);
 
                 PenPropertyView penPropertyView = new PenPropertyView();
                 penPropertyView.Owner = this.MainWindow;
@@ -146,7 +146,7 @@ namespace MainWindowApp.ViewModel
 
         void ApplyPen(int _index)
         {
-            ToolbarMeunProperty pen = penProperties[_index];
+            ToolbarMenuProperty pen = penProperties[_index];
             fennoRioHandle.ChangeTool(pen.SelectedFennoRioTypeToolsDefine);
             fennoRioHandle.ChangeColor(pen.SelectedColor);
             fennoRioHandle.ChangeThickness(pen.SelectedThickness);

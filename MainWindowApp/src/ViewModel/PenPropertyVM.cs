@@ -20,7 +20,7 @@ namespace MainWindowApp.ViewModel
     public class PenPropertyVM : ViewModelBase
     {
         public MainWindowApp.View.PenPropertyView PenPropertyView { get; set; }
-        public ToolbarMeunProperty toolbarMeunProperty = null;
+        public ToolbarMenuProperty toolbarMenuProperty = null;
 
         public ICommand MouseDownTitleCommand { get; set; } = null;
         public ICommand KeyDownCommand { get; set; } = null;
@@ -147,104 +147,104 @@ namespace MainWindowApp.ViewModel
 
         void ClickPenCommandMethod()
         {
-            this.toolbarMeunProperty.SelectedFennoRioTypeToolsDefine
+            this.toolbarMenuProperty.SelectedFennoRioTypeToolsDefine
                 = FennoRioTypeToolsDefine.Pen;
         }
 
         void ClickBrushCommandMethod()
         {
-            this.toolbarMeunProperty.SelectedFennoRioTypeToolsDefine
+            this.toolbarMenuProperty.SelectedFennoRioTypeToolsDefine
                 = FennoRioTypeToolsDefine.Brush;
         }
 
         void ClickHighlighterCommandMethod()
         {
-            this.toolbarMeunProperty.SelectedFennoRioTypeToolsDefine
+            this.toolbarMenuProperty.SelectedFennoRioTypeToolsDefine
                 = FennoRioTypeToolsDefine.Highlighter;
         }
 
         void ClickThickness01CommandMethod() {
-            this.toolbarMeunProperty.SelectedThickness = 2;
+            this.toolbarMenuProperty.SelectedThickness = 2;
         }
         void ClickThickness02CommandMethod()
         {
-            this.toolbarMeunProperty.SelectedThickness = 8;
+            this.toolbarMenuProperty.SelectedThickness = 8;
         }
         void ClickThickness03CommandMethod()
         {
-            this.toolbarMeunProperty.SelectedThickness = 16;
+            this.toolbarMenuProperty.SelectedThickness = 16;
         }
 
         void ClickColorRedCommandMethod()
         {
-            this.toolbarMeunProperty.SelectedColor
+            this.toolbarMenuProperty.SelectedColor
                 = Lab.CommonLib.ColorConvert.HexToMediaColor("#FF3E3E");
         }
 
         void ClickColorPinkCommandMethod()
         {
-            this.toolbarMeunProperty.SelectedColor
+            this.toolbarMenuProperty.SelectedColor
                 = Lab.CommonLib.ColorConvert.HexToMediaColor("#FF62C0");
         }
 
         void ClickColorOrangeCommandMethod()
         {
-            this.toolbarMeunProperty.SelectedColor
+            this.toolbarMenuProperty.SelectedColor
                 = Lab.CommonLib.ColorConvert.HexToMediaColor("#FF7A00");
         }
 
         void ClickColorYellowCommandMethod()
         {
-            this.toolbarMeunProperty.SelectedColor
+            this.toolbarMenuProperty.SelectedColor
                 = Lab.CommonLib.ColorConvert.HexToMediaColor("#F2C94C");
         }
 
         void ClickColorLightgreenCommandMethod()
         {
-            this.toolbarMeunProperty.SelectedColor
+            this.toolbarMenuProperty.SelectedColor
                 = Lab.CommonLib.ColorConvert.HexToMediaColor("#7CDE00");
         }
 
         void ClickColorGreenCommandMethod()
         {
-            this.toolbarMeunProperty.SelectedColor
+            this.toolbarMenuProperty.SelectedColor
                 = Lab.CommonLib.ColorConvert.HexToMediaColor("#219653");
         }
 
         void ClickColorBlueCommandMethod()
         {
-            this.toolbarMeunProperty.SelectedColor
+            this.toolbarMenuProperty.SelectedColor
                 = Lab.CommonLib.ColorConvert.HexToMediaColor("#2F80ED");
         }
 
         void ClickColorSkyBlueCommandMethod()
         {
-            this.toolbarMeunProperty.SelectedColor
+            this.toolbarMenuProperty.SelectedColor
                 = Lab.CommonLib.ColorConvert.HexToMediaColor("#56CCF2");
         }
 
 
         void ClickColorVioletCommandMethod()
         {
-            this.toolbarMeunProperty.SelectedColor
+            this.toolbarMenuProperty.SelectedColor
                 = Lab.CommonLib.ColorConvert.HexToMediaColor("#7B61FF");
         }
 
         void ClickColorWhiteCommandMethod()
         {
-            this.toolbarMeunProperty.SelectedColor
+            this.toolbarMenuProperty.SelectedColor
                 = Lab.CommonLib.ColorConvert.HexToMediaColor("#FFFFFF");
         }
 
         void ClickColorGrayCommandMethod()
         {
-            this.toolbarMeunProperty.SelectedColor
+            this.toolbarMenuProperty.SelectedColor
                 = Lab.CommonLib.ColorConvert.HexToMediaColor("#828282");
         }
 
         void ClickColorBlackCommandMethod()
         {
-            this.toolbarMeunProperty.SelectedColor
+            this.toolbarMenuProperty.SelectedColor
                 = Lab.CommonLib.ColorConvert.HexToMediaColor("#000000");
         }
 
@@ -286,9 +286,9 @@ namespace MainWindowApp.ViewModel
 
         }
 
-        public void SetInitProp(ToolbarMeunProperty _prop)
+        public void SetInitProp(ToolbarMenuProperty _prop)
         {
-            this.toolbarMeunProperty = _prop;
+            this.toolbarMenuProperty = _prop;
 
             switch (_prop.SelectedFennoRioTypeToolsDefine)
                 {

@@ -3,12 +3,12 @@ using System.Windows.Media;
 
 namespace MainWindowApp.Model
 {
-    public class ToolbarMeunProperty
+    public class ToolbarMenuProperty
     {
         private Color selectedColor;
         private FennoRioTypeToolsDefine selectedFennoRioTypeToolsDefine;
         private int selectedThickness;
-        public ToolbarMeunProperty(Color _color, FennoRioTypeToolsDefine _pentype, int _thickness)
+        public ToolbarMenuProperty(Color _color, FennoRioTypeToolsDefine _pentype, int _thickness)
         {
             this.selectedColor = _color;
             this.selectedFennoRioTypeToolsDefine = _pentype;
