@@ -3,7 +3,7 @@ namespace MainWindowApp.Model
     public class FennoRioTypeToolsDefineConverter
     {
 
-        public static FennoRioTypeToolsDefine GetDefineToosName(string _value) {
+        public static FennoRioTypeToolsDefine GetDefineToolsName(string _value) {
             if(_value == "0")
                 return FennoRioTypeToolsDefine.Pen;
             else if(_value == "1")
@@ -14,7 +14,7 @@ namespace MainWindowApp.Model
 
         public class FennoRioTypeToolsDefineDeConverter
         {
-            public static string GetDefineToosName(FennoRioTypeToolsDefine _value)
+            public static string GetDefineToolsName(FennoRioTypeToolsDefine _value)
             {
                 if (_value == FennoRioTypeToolsDefine.Pen)
                     return "0";
