@@ -94,16 +94,16 @@ namespace MainWindowApp.Model {
         }
 
         private Cursor BitmapToCursor(Bitmap bitmap, int hot_x, int hot_y) {
-            ICONINFO tmp = new ICONINFO();
+            ICONINFO iconInfo = new ICONINFO();
             IntPtr hIcon = bitmap.GetHicon();
-            GetIconInfo(hIcon, out tmp);
-            tmp.xHotspot = hot_x;
-            tmp.yHotspot = hot_y;
-            tmp.fIcon = false;
-            IntPtr hCursor = CreateIconIndirect(ref tmp);
+            GetIconInfo(hIcon, out iconInfo);
+            iconInfo.xHotspot = hot_x;
+            iconInfo.yHotspot = hot_y;
+            iconInfo.fIcon = false;
+            IntPtr hCursor = CreateIconIndirect(ref iconInfo);
             DestroyIcon(hIcon);
-            DeleteObject(tmp.hbmMask);
-            DeleteObject(tmp.hbmColor);
+            DeleteObject(iconInfo.hbmMask);
+            DeleteObject(iconInfo.hbmColor);
             bitmap.Dispose();
             return ConvertCursorType(new System.Windows.Forms.Cursor(hCursor));
         }
