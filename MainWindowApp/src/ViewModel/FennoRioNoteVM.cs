@@ -102,7 +102,7 @@ namespace MainWindowApp.ViewModel
         {
             LoadedCommand = new RelayCommand<object>((args) => LoadedCommandMethod((Window)args));
 
-            CloseBoardCommand = new RelayCommand<object>((Action) => CloseBoardCommandMethod());
+            CloseBoardCommand = new RelayCommand<object>((args) => CloseBoardCommandMethod());
 
             KeyDownCommand = new RelayCommand<object>((args) => KeyDownCommandMethod((System.Windows.Input.KeyEventArgs)args));
         }
