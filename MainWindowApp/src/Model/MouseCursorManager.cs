@@ -66,7 +66,7 @@ namespace MainWindowApp.Model {
             int renderWidth = thickness * 2;
             Bitmap eraserBitmap = new Bitmap(renderWidth, renderWidth);
             Graphics g = Graphics.FromImage(eraserBitmap);
-            Pen dashPen = new Pen(System.Drawing.Color.Gray, (float)lineWidth);
+            Pen dashPen = new Pen(System.Drawing.Color.Gray, lineWidth);
 
             dashPen.DashPattern = new float[] { 4f, 4f };
             g.DrawRectangle(dashPen, 0, 0, renderWidth - 1, renderWidth - 1);

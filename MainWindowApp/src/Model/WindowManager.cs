@@ -67,7 +67,7 @@ namespace MainWindowApp.Model
 
                     // The monitor's right edge in DIPs minus the window width puts the window
                     // flush against that edge.
-                    mainWindow.Left = DpiUtil.CalcX(Convert.ToDouble(screen.Bounds.Left + screen.Bounds.Width)) - Convert.ToInt32(mainWindow.Width);
+                    mainWindow.Left = DpiUtil.CalcX(screen.Bounds.Left + screen.Bounds.Width) - Convert.ToInt32(mainWindow.Width);
                     mainWindow.Top = DpiUtil.CalcX(screen.Bounds.Top);
                     mainWindow.Height = DpiUtil.CalcX(mainHeight);
 
