@@ -111,8 +111,6 @@ namespace MainWindowApp.Model
 
         public void InitWindowPosition()
         {
-            double mainHeight = mainWindow.ActualHeight;
-
             monitorScreenList = new List<MonitorScreenData>();
             // Needs the main window to already have a presentation source, so call this after it
             // is shown. One factor is applied to every monitor: 1920 px at 1.5 gives 1280.
