@@ -60,7 +60,7 @@ namespace MainWindowApp.Model
             return Path.Combine(AppPath, "whiteboardfiles");
         }
 
-        public string GetThumnailPostname()
+        public string GetThumbnailPostname()
         {
 
             return "_thumbnail";

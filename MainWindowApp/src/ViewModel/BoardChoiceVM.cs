@@ -166,7 +166,7 @@ namespace MainWindowApp.ViewModel
             string selectedThumFileName =
             Path.GetFileName((sender as WhiteboardImageButton).
             WhiteboardImageSource.ToString()).Replace(
-                FileSystemManager.Instance.GetThumnailPostname(), "");
+                FileSystemManager.Instance.GetThumbnailPostname(), "");
 
             this.SelectedBoardImageFilePath =
                 Path.Combine(
