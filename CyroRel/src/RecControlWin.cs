@@ -797,7 +797,7 @@ namespace CyroRel
                 // Windows drag the borderless form as if by a title bar. SendMessage returns after
                 // the drag, so Left below is the new position.
                 NativeAPI.ReleaseCapture();
-                NativeAPI.SendMessage(this.Handle, 0xA1, 0x02, 0);
+                NativeAPI.SendMessage(this.Handle, WindowDefine.WM_NCLBUTTONDOWN, WindowDefine.HT_CAPTION, 0);
 
                 // initWinleft always holds the normal-mode left. In small mode the form sits 204
                 // px (393 - 189) further right.
@@ -814,7 +814,7 @@ namespace CyroRel
             if (e.Button == MouseButtons.Left)
             {
                 NativeAPI.ReleaseCapture();
-                NativeAPI.SendMessage(this.Handle, 0xA1, 0x02, 0);
+                NativeAPI.SendMessage(this.Handle, WindowDefine.WM_NCLBUTTONDOWN, WindowDefine.HT_CAPTION, 0);
 
                 if (this.winsize_mode == WINSIZE_MODE.NORMAL)
                     this.initWinleft = this.Left;
@@ -828,7 +828,7 @@ namespace CyroRel
             if (e.Button == MouseButtons.Left)
             {
                 NativeAPI.ReleaseCapture();
-                NativeAPI.SendMessage(this.Handle, 0xA1, 0x02, 0);
+                NativeAPI.SendMessage(this.Handle, WindowDefine.WM_NCLBUTTONDOWN, WindowDefine.HT_CAPTION, 0);
 
                 if (this.winsize_mode == WINSIZE_MODE.NORMAL)
                     this.initWinleft = this.Left;
