@@ -129,7 +129,7 @@ namespace CyroRel
                 foreach (Process p in pList)
                 {
                     Thread.Sleep(1);
-                    PubCommonLib.WriteLogToFile(AppDomain.CurrentDomain.BaseDirectory + "log", Resources.app_name, "TestProcesslist :" + p.ProcessName.ToString(), true);
+                    PubCommonLib.WriteLogToFile(AppDomain.CurrentDomain.BaseDirectory + "log", Resources.app_name, "TestProcesslist :" + p.ProcessName, true);
                 }
             PubCommonLib.WriteLogToFile(AppDomain.CurrentDomain.BaseDirectory + "log", Resources.app_name, "TestProcesslist ///////////////////////", true);
 
@@ -183,7 +183,7 @@ namespace CyroRel
                         sizecheckcount++;
                         if (sizecheckcount > 3)
                         {
-                            PubCommonLib.WriteLogToFile(AppDomain.CurrentDomain.BaseDirectory + "log", Resources.app_name, "RecStop files info :" + fi1.FullName.ToString() + ", " + prevsize.ToString(), true);
+                            PubCommonLib.WriteLogToFile(AppDomain.CurrentDomain.BaseDirectory + "log", Resources.app_name, "RecStop files info :" + fi1.FullName + ", " + prevsize.ToString(), true);
                             isfutureCreate = true;
                             break;
                         }
@@ -219,7 +219,7 @@ namespace CyroRel
 
             foreach (FileInfo t1file in files)
             {
-                PubCommonLib.WriteLogToFile(AppDomain.CurrentDomain.BaseDirectory + "log", Resources.app_name, "RecStop files info :" + t1file.FullName.ToString() + ", " + t1file.CreationTime.ToString(), true);
+                PubCommonLib.WriteLogToFile(AppDomain.CurrentDomain.BaseDirectory + "log", Resources.app_name, "RecStop files info :" + t1file.FullName + ", " + t1file.CreationTime.ToString(), true);
                 // Each path is wrapped in single quotes for the list handed to FFmpegConcat.
                 mtmpfilelist.Add("'" + t1file.FullName + "'");
             }
@@ -239,7 +239,7 @@ namespace CyroRel
                 }
                 catch(Exception ee)
                 {
-                    PubCommonLib.WriteErrToFile(AppDomain.CurrentDomain.BaseDirectory + "log", Resources.app_name, ee.Message.ToString(), true);
+                    PubCommonLib.WriteErrToFile(AppDomain.CurrentDomain.BaseDirectory + "log", Resources.app_name, ee.Message, true);
                 }
             }
 
@@ -329,7 +329,7 @@ namespace CyroRel
                 {
                     isCreate = true;
                     fi1.Refresh();
-                    PubCommonLib.WriteLogToFile(AppDomain.CurrentDomain.BaseDirectory + "log", Resources.app_name, "StartEnc files info :" + fi1.FullName.ToString() + ", " + fi1.Length.ToString(), true);
+                    PubCommonLib.WriteLogToFile(AppDomain.CurrentDomain.BaseDirectory + "log", Resources.app_name, "StartEnc files info :" + fi1.FullName + ", " + fi1.Length.ToString(), true);
                     break;
                 }
             }
@@ -380,7 +380,7 @@ namespace CyroRel
 
             foreach (FileInfo t1file in files)
             {
-                PubCommonLib.WriteLogToFile(AppDomain.CurrentDomain.BaseDirectory + "log", Resources.app_name, "btnRecStop_Click files info :" + t1file.FullName.ToString() + ", " + t1file.CreationTime.ToString(), true);
+                PubCommonLib.WriteLogToFile(AppDomain.CurrentDomain.BaseDirectory + "log", Resources.app_name, "btnRecStop_Click files info :" + t1file.FullName + ", " + t1file.CreationTime.ToString(), true);
                 return t1file;
             }
 
@@ -398,7 +398,7 @@ namespace CyroRel
         /// </summary>
         private double trackvaluetoPercent(int trackvalue, int maxvalue)
         {
-            return Convert.ToDouble(trackvalue * 100 / maxvalue / 100.0);
+            return trackvalue * 100 / maxvalue / 100.0;
         }
 
         /// <summary>
