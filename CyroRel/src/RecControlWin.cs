@@ -164,7 +164,7 @@ namespace CyroRel
             int sizecheckcount = 0;
             
             //파일체크
-            bool isfutureCreate = false;
+            bool isFileSettled = false;
 
             // Waits for the newest segment in Tmp to stop growing, with up to 10 polls at 500 ms.
             // The size must match the previous reading on four polls in a row, so a file that is
@@ -184,7 +184,7 @@ namespace CyroRel
                         if (sizecheckcount > 3)
                         {
                             PubCommonLib.WriteLogToFile(AppDomain.CurrentDomain.BaseDirectory + "log", Resources.app_name, "RecStop files info :" + fi1.FullName + ", " + prevsize.ToString(), true);
-                            isfutureCreate = true;
+                            isFileSettled = true;
                             break;
                         }
                     }
@@ -199,7 +199,7 @@ namespace CyroRel
 
             // When no file appeared or it never settled, an extra 3 s is waited before joining
             // anyway.
-            if (isfutureCreate == false)
+            if (isFileSettled == false)
                 Thread.Sleep(3000);
                         
 
@@ -224,14 +224,14 @@ namespace CyroRel
                 mtmpfilelist.Add("'" + t1file.FullName + "'");
             }
 
-            FFmpegConcat cc1 = new FFmpegConcat(txtpath1, mtmpfilelist, savepath, Resources.app_name);
-            cc1.ActionDo();
+            FFmpegConcat concat = new FFmpegConcat(txtpath1, mtmpfilelist, savepath, Resources.app_name);
+            concat.ActionDo();
 
             Thread.Sleep(1);
 
             // Tmp and its segments are removed only after a reported successful join. On failure
             // they are left in place.
-            if(cc1.bSuccess == true)
+            if(concat.bSuccess == true)
             {
                 try
                 {
@@ -255,8 +255,8 @@ namespace CyroRel
             MakeHtml5Player();
 
 
-            RecFinishWin winRecFish = new RecFinishWin();
-            winRecFish.Show(recMain);
+            RecFinishWin winRecFinish = new RecFinishWin();
+            winRecFinish.Show(recMain);
 
             recMain.PreviewCamViewer(false);
 
@@ -296,10 +296,10 @@ namespace CyroRel
                          @"<body topmargin=""0"" bottommargin=""0"" leftmargin =""0"" rightmargin =""0"" >" +
                          @"<div class=""h-div"" ><video width=""100%"" height=""100%"" src=""" + filename + @""" autoplay controls></video></div></body></html>";
 
-            using (StreamWriter RTXWrite = new StreamWriter(savepath, false))
+            using (StreamWriter writer = new StreamWriter(savepath, false))
             {
-                RTXWrite.Write(replaceTXT);
-                RTXWrite.Dispose();
+                writer.Write(replaceTXT);
+                writer.Dispose();
             }
         }
 
