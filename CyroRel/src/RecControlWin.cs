@@ -758,27 +758,27 @@ namespace CyroRel
             // left_Percent 0–100 is scaled to the meter width, so 50 on the 104 px meter gives 52.
             int percentage = Convert.ToInt32((e.left_Percent * picVolumeMeter.Width) / 100.0);
 
-            this.PictureBoxHeight(this.picVolumeMeterBlank, this.picVolumeMeter.Width, percentage);
+            this.SetMeterCover(this.picVolumeMeterBlank, this.picVolumeMeter.Width, percentage);
         }
 
-        private delegate void DelegatePictureBoxHeight(PictureBox lbl, int _oriwidth, int _val);
+        private delegate void DelegateSetMeterCover(PictureBox cover, int _oriwidth, int _val);
 
         /// <summary>
         /// Moves the grey cover right and narrows it, uncovering the coloured bar on its left: val
         /// 52 gives Left 52, Width 52. Peak events arrive on the grabber's notification thread, so
         /// the update is posted with BeginInvoke without waiting.
         /// </summary>
-        private void PictureBoxHeight(PictureBox lbl, int _oriwidth, int _val)
+        private void SetMeterCover(PictureBox cover, int _oriwidth, int _val)
         {
 
-            if (lbl.InvokeRequired)
+            if (cover.InvokeRequired)
             {
-                lbl.BeginInvoke(new DelegatePictureBoxHeight(PictureBoxHeight), lbl,_oriwidth, _val);
+                cover.BeginInvoke(new DelegateSetMeterCover(SetMeterCover), cover,_oriwidth, _val);
                 return;
             }
 
-            lbl.Left = _val;
-            lbl.Width = _oriwidth - _val;
+            cover.Left = _val;
+            cover.Width = _oriwidth - _val;
             
         }
 
