@@ -534,9 +534,7 @@ namespace CyroRel
             wWidth = _resRec.Width + 1;
             wHeight = _resRec.Height + 1;
 
-            Rectangle _res = new Rectangle(wLeft, wTop, wWidth, wHeight);
-
-            return _res;
+            return new Rectangle(wLeft, wTop, wWidth, wHeight);
         }
 
         private void SetWinsize(WINSIZE_MODE _mode)
