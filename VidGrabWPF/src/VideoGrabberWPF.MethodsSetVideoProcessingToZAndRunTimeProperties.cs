@@ -36,7 +36,7 @@ namespace VidGrabWPF
         /// </summary>
         public System.Boolean SetVideoQuality(TVideoQuality Setting, System.Boolean SetAuto, System.Boolean SetDefault, System.Int32 SetValue)
         {
-            return (System.Boolean)m_VideoGrabber.SetVideoQuality(Setting, SetAuto, SetDefault, SetValue);
+            return m_VideoGrabber.SetVideoQuality(Setting, SetAuto, SetDefault, SetValue);
         }// SetVideoQuality
 
         public void SetVideoQualitySettings(System.Boolean Value)
@@ -122,7 +122,7 @@ namespace VidGrabWPF
         /// </summary>
         public System.Boolean SetVMR9ImageAdjustmentValue(System.Boolean MainDisplay, TVMR9ImageAdjustment VMR9ControlSetting, System.Int32 Value, System.Boolean FixRange)
         {
-            return (System.Boolean)m_VideoGrabber.SetVMR9ImageAdjustmentValue(MainDisplay, VMR9ControlSetting, Value, FixRange);
+            return m_VideoGrabber.SetVMR9ImageAdjustmentValue(MainDisplay, VMR9ControlSetting, Value, FixRange);
         }// SetVMR9ImageAdjustmentValue
 
         public void SetVuMeter(TVuMeter Value)
@@ -149,13 +149,13 @@ namespace VidGrabWPF
 
         public System.Boolean SetWindowRecordingByHandle(System.IntPtr Window_Handle)
         {
-            return (System.Boolean)m_VideoGrabber.SetWindowRecordingByHandle(Window_Handle);
+            return m_VideoGrabber.SetWindowRecordingByHandle(Window_Handle);
         }// SetWindowRecordingByHandle
 
         public System.Boolean SetWindowRecordingByName(System.String WindowName, System.Boolean ExactMatch)
         {
             // WindowName and ExactMatch are forwarded unchanged, with no trimming or case change.
-            return (System.Boolean)m_VideoGrabber.SetWindowRecordingByName(WindowName, ExactMatch);
+            return m_VideoGrabber.SetWindowRecordingByName(WindowName, ExactMatch);
         }// SetWindowRecordingByName
 
         /// <summary>
@@ -164,7 +164,7 @@ namespace VidGrabWPF
         /// </summary>
         public System.Boolean SetWindowTransparency(System.IntPtr WndHandle, System.Boolean UseColorKey, System.Boolean UseAlpha, System.Int32 AlphaValue)
         {
-            return (System.Boolean)m_VideoGrabber.SetWindowTransparency(WndHandle, UseColorKey, UseAlpha, AlphaValue);
+            return m_VideoGrabber.SetWindowTransparency(WndHandle, UseColorKey, UseAlpha, AlphaValue);
         }// SetWindowTransparency
 
         public void SetZoomCoeff(System.Int32 Value)
@@ -192,37 +192,37 @@ namespace VidGrabWPF
         /// </summary>
         public System.Boolean ShowDialog(TDialog Dialog)
         {
-            return (System.Boolean)m_VideoGrabber.ShowDialog(Dialog);
+            return m_VideoGrabber.ShowDialog(Dialog);
         }// ShowDialog
 
         public System.Boolean StartAudioRecording()
         {
-            return (System.Boolean)m_VideoGrabber.StartAudioRecording();
+            return m_VideoGrabber.StartAudioRecording();
         }// StartAudioRecording
 
         public System.Boolean StartAudioRendering()
         {
-            return (System.Boolean)m_VideoGrabber.StartAudioRendering();
+            return m_VideoGrabber.StartAudioRendering();
         }// StartAudioRendering
 
         public System.Boolean StartPreview()
         {
-            return (System.Boolean)m_VideoGrabber.StartPreview();
+            return m_VideoGrabber.StartPreview();
         }// StartPreview
 
         public System.Boolean StartRecording()
         {
-            return (System.Boolean)m_VideoGrabber.StartRecording();
+            return m_VideoGrabber.StartRecording();
         }// StartRecording
 
         public System.Boolean StartReencoding()
         {
-            return (System.Boolean)m_VideoGrabber.StartReencoding();
+            return m_VideoGrabber.StartReencoding();
         }// StartReencoding
 
         public System.Boolean StartSynchronized()
         {
-            return (System.Boolean)m_VideoGrabber.StartSynchronized();
+            return m_VideoGrabber.StartSynchronized();
         }// StartSynchronized
 
         /// <summary>
@@ -231,7 +231,7 @@ namespace VidGrabWPF
         /// </summary>
         public System.Boolean Stop()
         {
-            return (System.Boolean)m_VideoGrabber.Stop();
+            return m_VideoGrabber.Stop();
         }// Stop
 
         public void StopPlayer()
@@ -251,7 +251,7 @@ namespace VidGrabWPF
 
         public System.Boolean StopReencoding()
         {
-            return (System.Boolean)m_VideoGrabber.StopReencoding();
+            return m_VideoGrabber.StopReencoding();
         }// StopReencoding
 
         public System.Int32 StreamInterface_PushData(System.IntPtr Buffer, System.Int32 BufferSize)
@@ -269,7 +269,7 @@ namespace VidGrabWPF
         /// </summary>
         public System.Boolean TextOverlay_CreateCustomFont(System.Int32 Index, System.Int32 fHeight, System.Int32 fWidth, System.Int32 fEscapement, System.Int32 fOrientation, System.Int32 fWeight, System.Boolean fItalic, System.Boolean fUnderline, System.Boolean fStrikeOut, System.UInt32 fCharSet, System.UInt32 fOutputPrecision, System.UInt32 fClipPrecision, System.UInt32 fQuality, System.UInt32 fPitchAndFamily, System.String FontFacename)
         {
-            return (System.Boolean)m_VideoGrabber.TextOverlay_CreateCustomFont(Index, fHeight, fWidth, fEscapement, fOrientation, fWeight, fItalic, fUnderline, fStrikeOut, fCharSet, fOutputPrecision, fClipPrecision, fQuality, fPitchAndFamily, FontFacename);
+            return m_VideoGrabber.TextOverlay_CreateCustomFont(Index, fHeight, fWidth, fEscapement, fOrientation, fWeight, fItalic, fUnderline, fStrikeOut, fCharSet, fOutputPrecision, fClipPrecision, fQuality, fPitchAndFamily, FontFacename);
         }// TextOverlay_CreateCustomFont
 
         /// <summary>
@@ -278,12 +278,12 @@ namespace VidGrabWPF
         /// </summary>
         public System.Boolean ThirdPartyFilter_AddToList(TThirdPartyFilterList Location, System.String GUIDString, System.String OptionalDLLFilePath, System.String FilterName, System.Boolean Enable, System.Boolean CanSaveFilterState)
         {
-            return (System.Boolean)m_VideoGrabber.ThirdPartyFilter_AddToList(Location, GUIDString, OptionalDLLFilePath, FilterName, Enable, CanSaveFilterState);
+            return m_VideoGrabber.ThirdPartyFilter_AddToList(Location, GUIDString, OptionalDLLFilePath, FilterName, Enable, CanSaveFilterState);
         }// ThirdPartyFilter_AddToList
 
         public System.Boolean ThirdPartyFilter_ClearList()
         {
-            return (System.Boolean)m_VideoGrabber.ThirdPartyFilter_ClearList();
+            return m_VideoGrabber.ThirdPartyFilter_ClearList();
         }// ThirdPartyFilter_ClearList
 
         /// <summary>
@@ -291,22 +291,22 @@ namespace VidGrabWPF
         /// </summary>
         public System.Boolean ThirdPartyFilter_Enable(TThirdPartyFilterList Location, System.String GUIDString, System.Boolean Enable)
         {
-            return (System.Boolean)m_VideoGrabber.ThirdPartyFilter_Enable(Location, GUIDString, Enable);
+            return m_VideoGrabber.ThirdPartyFilter_Enable(Location, GUIDString, Enable);
         }// ThirdPartyFilter_Enable
 
         public System.Boolean ThirdPartyFilter_RemoveFromList(TThirdPartyFilterList Location, System.String GUIDString)
         {
-            return (System.Boolean)m_VideoGrabber.ThirdPartyFilter_RemoveFromList(Location, GUIDString);
+            return m_VideoGrabber.ThirdPartyFilter_RemoveFromList(Location, GUIDString);
         }// ThirdPartyFilter_RemoveFromList
 
         public System.Boolean ThirdPartyFilter_ShowDialog(TThirdPartyFilterList Location, System.String GUIDString)
         {
-            return (System.Boolean)m_VideoGrabber.ThirdPartyFilter_ShowDialog(Location, GUIDString);
+            return m_VideoGrabber.ThirdPartyFilter_ShowDialog(Location, GUIDString);
         }// ThirdPartyFilter_ShowDialog
 
         public System.Boolean TVClearFrequencyOverrides()
         {
-            return (System.Boolean)m_VideoGrabber.TVClearFrequencyOverrides();
+            return m_VideoGrabber.TVClearFrequencyOverrides();
         }// TVClearFrequencyOverrides
 
         /// <summary>
@@ -316,19 +316,19 @@ namespace VidGrabWPF
         /// </summary>
         public System.Boolean TVGetMinMaxChannels(ref System.Int32 MinChannel, ref System.Int32 MaxChannel)
         {
-            return (System.Boolean)m_VideoGrabber.TVGetMinMaxChannels(ref MinChannel, ref MaxChannel);
+            return m_VideoGrabber.TVGetMinMaxChannels(ref MinChannel, ref MaxChannel);
         }// TVGetMinMaxChannels
 
         public System.Int32 TVSetChannelFrequencyOverride(System.Int32 TVChannel, System.Int32 FrequencyInHz)
         {
             // This also returns Int32 rather than Boolean. The value goes back to the caller with
             // no interpretation.
-            return (System.Int32)m_VideoGrabber.TVSetChannelFrequencyOverride(TVChannel, FrequencyInHz);
+            return m_VideoGrabber.TVSetChannelFrequencyOverride(TVChannel, FrequencyInHz);
         }// TVSetChannelFrequencyOverride
 
         public System.Boolean TVStartAutoScan()
         {
-            return (System.Boolean)m_VideoGrabber.TVStartAutoScan();
+            return m_VideoGrabber.TVStartAutoScan();
         }// TVStartAutoScan
 
         /// <summary>
@@ -337,12 +337,12 @@ namespace VidGrabWPF
         /// </summary>
         public System.Boolean TVStartAutoScanChannels(System.Int32 MinChannel, System.Int32 MaxChannel, System.Int32 Interval_ms)
         {
-            return (System.Boolean)m_VideoGrabber.TVStartAutoScanChannels(MinChannel, MaxChannel, Interval_ms);
+            return m_VideoGrabber.TVStartAutoScanChannels(MinChannel, MaxChannel, Interval_ms);
         }// TVStartAutoScanChannels
 
         public System.Boolean TVStopAutoScan()
         {
-            return (System.Boolean)m_VideoGrabber.TVStopAutoScan();
+            return m_VideoGrabber.TVStopAutoScan();
         }// TVStopAutoScan
 
         public void UpdateTrackbarBounds()
@@ -366,7 +366,7 @@ namespace VidGrabWPF
         /// </summary>
         public System.Boolean VDECGetHorizontalLocked(out System.Int32 plLocked)
         {
-            return (System.Boolean)m_VideoGrabber.VDECGetHorizontalLocked(out plLocked);
+            return m_VideoGrabber.VDECGetHorizontalLocked(out plLocked);
         }// VDECGetHorizontalLocked
 
         /// <summary>
@@ -375,7 +375,7 @@ namespace VidGrabWPF
         /// </summary>
         public System.Boolean VDECGetNumberOfLines(out System.Int32 plNumberOfLines)
         {
-            return (System.Boolean)m_VideoGrabber.VDECGetNumberOfLines(out plNumberOfLines);
+            return m_VideoGrabber.VDECGetNumberOfLines(out plNumberOfLines);
         }// VDECGetNumberOfLines
 
         /// <summary>
@@ -383,7 +383,7 @@ namespace VidGrabWPF
         /// </summary>
         public System.Boolean VDECGetOutputEnable(out System.Int32 plOutputEnable)
         {
-            return (System.Boolean)m_VideoGrabber.VDECGetOutputEnable(out plOutputEnable);
+            return m_VideoGrabber.VDECGetOutputEnable(out plOutputEnable);
         }// VDECGetOutputEnable
 
         /// <summary>
@@ -392,22 +392,22 @@ namespace VidGrabWPF
         /// </summary>
         public System.Boolean VDECGetVCRHorizontalLocking(out System.Int32 plVCRHorizontalLocking)
         {
-            return (System.Boolean)m_VideoGrabber.VDECGetVCRHorizontalLocking(out plVCRHorizontalLocking);
+            return m_VideoGrabber.VDECGetVCRHorizontalLocking(out plVCRHorizontalLocking);
         }// VDECGetVCRHorizontalLocking
 
         public System.Boolean VDECPutOutputEnable(System.Int32 lOutputEnable)
         {
-            return (System.Boolean)m_VideoGrabber.VDECPutOutputEnable(lOutputEnable);
+            return m_VideoGrabber.VDECPutOutputEnable(lOutputEnable);
         }// VDECPutOutputEnable
 
         public System.Boolean VDECPutTVFormat(System.Int32 lAnalogVideoStandard)
         {
-            return (System.Boolean)m_VideoGrabber.VDECPutTVFormat(lAnalogVideoStandard);
+            return m_VideoGrabber.VDECPutTVFormat(lAnalogVideoStandard);
         }// VDECPutTVFormat
 
         public System.Boolean VDECPutVCRHorizontalLocking(System.Int32 lVCRHorizontalLocking)
         {
-            return (System.Boolean)m_VideoGrabber.VDECPutVCRHorizontalLocking(lVCRHorizontalLocking);
+            return m_VideoGrabber.VDECPutVCRHorizontalLocking(lVCRHorizontalLocking);
         }// VDECPutVCRHorizontalLocking
 
         /// <summary>
@@ -416,7 +416,7 @@ namespace VidGrabWPF
         /// </summary>
         public System.Int32 VideoCompressorIndex(System.String Value)
         {
-            return (System.Int32)m_VideoGrabber.VideoCompressorIndex(Value);
+            return m_VideoGrabber.VideoCompressorIndex(Value);
         }// VideoCompressorIndex
 
         /// <summary>
@@ -424,62 +424,62 @@ namespace VidGrabWPF
         /// </summary>
         public System.Int32 VideoDeviceIndex(System.String Value)
         {
-            return (System.Int32)m_VideoGrabber.VideoDeviceIndex(Value);
+            return m_VideoGrabber.VideoDeviceIndex(Value);
         }// VideoDeviceIndex
 
         public System.Int32 VideoFormatIndex(System.String Value)
         {
-            return (System.Int32)m_VideoGrabber.VideoFormatIndex(Value);
+            return m_VideoGrabber.VideoFormatIndex(Value);
         }// VideoFormatIndex
 
         public System.Boolean VideoFromImages_CreateSetOfBitmaps()
         {
-            return (System.Boolean)m_VideoGrabber.VideoFromImages_CreateSetOfBitmaps();
+            return m_VideoGrabber.VideoFromImages_CreateSetOfBitmaps();
         }// VideoFromImages_CreateSetOfBitmaps
 
         public System.Int32 VideoInputIndex(System.String Value)
         {
-            return (System.Int32)m_VideoGrabber.VideoInputIndex(Value);
+            return m_VideoGrabber.VideoInputIndex(Value);
         }// VideoInputIndex
 
         public System.Boolean VideoQualityAuto(TVideoQuality Setting)
         {
-            return (System.Boolean)m_VideoGrabber.VideoQualityAuto(Setting);
+            return m_VideoGrabber.VideoQualityAuto(Setting);
         }// VideoQualityAuto
 
         public System.Int32 VideoQualityDefault(TVideoQuality Setting)
         {
-            return (System.Int32)m_VideoGrabber.VideoQualityDefault(Setting);
+            return m_VideoGrabber.VideoQualityDefault(Setting);
         }// VideoQualityDefault
 
         public System.Int32 VideoQualityMax(TVideoQuality Setting)
         {
-            return (System.Int32)m_VideoGrabber.VideoQualityMax(Setting);
+            return m_VideoGrabber.VideoQualityMax(Setting);
         }// VideoQualityMax
 
         public System.Int32 VideoQualityMin(TVideoQuality Setting)
         {
-            return (System.Int32)m_VideoGrabber.VideoQualityMin(Setting);
+            return m_VideoGrabber.VideoQualityMin(Setting);
         }// VideoQualityMin
 
         public System.Int32 VideoQualityStep(TVideoQuality Setting)
         {
-            return (System.Int32)m_VideoGrabber.VideoQualityStep(Setting);
+            return m_VideoGrabber.VideoQualityStep(Setting);
         }// VideoQualityStep
 
         public System.Int32 VideoQualityValue(TVideoQuality Setting)
         {
-            return (System.Int32)m_VideoGrabber.VideoQualityValue(Setting);
+            return m_VideoGrabber.VideoQualityValue(Setting);
         }// VideoQualityValue
 
         public System.Int32 VideoSizeIndex(System.String Value)
         {
-            return (System.Int32)m_VideoGrabber.VideoSizeIndex(Value);
+            return m_VideoGrabber.VideoSizeIndex(Value);
         }// VideoSizeIndex
 
         public System.Int32 VideoSubtypeIndex(System.String Value)
         {
-            return (System.Int32)m_VideoGrabber.VideoSubtypeIndex(Value);
+            return m_VideoGrabber.VideoSubtypeIndex(Value);
         }// VideoSubtypeIndex
 
         /// <summary>
@@ -490,12 +490,12 @@ namespace VidGrabWPF
         /// </summary>
         public System.IntPtr WaitForLastFrameBitmapBits(System.Int32 BufferIndex, System.Boolean WithOverlays, System.Boolean ReleaseFrame, out System.Int32 BitmapWidth, out System.Int32 BitmapHeight, out System.Int32 BitmapLineSize, out System.Int32 BitmapSize, out System.Int32 BitmapBitsPerPixel, out System.Int64 FrameTime, out System.Int64 FrameNumber)
         {
-            return (System.IntPtr)m_VideoGrabber.WaitForLastFrameBitmapBits(BufferIndex, WithOverlays, ReleaseFrame, out BitmapWidth, out BitmapHeight, out BitmapLineSize, out BitmapSize, out BitmapBitsPerPixel, out FrameTime, out FrameNumber);
+            return m_VideoGrabber.WaitForLastFrameBitmapBits(BufferIndex, WithOverlays, ReleaseFrame, out BitmapWidth, out BitmapHeight, out BitmapLineSize, out BitmapSize, out BitmapBitsPerPixel, out FrameTime, out FrameNumber);
         }// WaitForLastFrameBitmapBits
 
         public System.Boolean WriteScriptCommand(System.String ScriptType, System.String ScriptArgument)
         {
-            return (System.Boolean)m_VideoGrabber.WriteScriptCommand(ScriptType, ScriptArgument);
+            return m_VideoGrabber.WriteScriptCommand(ScriptType, ScriptArgument);
         }// WriteScriptCommand
 
         /// <summary>
@@ -504,7 +504,7 @@ namespace VidGrabWPF
         /// </summary>
         public System.Boolean zReservedInternal1(System.IntPtr Param1, System.IntPtr Param2)
         {
-            return (System.Boolean)m_VideoGrabber.zReservedInternal1(Param1, Param2);
+            return m_VideoGrabber.zReservedInternal1(Param1, Param2);
         }// zReservedInternal1
 
         /// <summary>
@@ -512,7 +512,7 @@ namespace VidGrabWPF
         /// </summary>
         public System.Boolean zReservedInternal2(System.Boolean Param1)
         {
-            return (System.Boolean)m_VideoGrabber.zReservedInternal2(Param1);
+            return m_VideoGrabber.zReservedInternal2(Param1);
         }// zReservedInternal2
 
         /// <summary>
@@ -523,7 +523,7 @@ namespace VidGrabWPF
         {
             get
             {
-                return (System.String)m_VideoGrabber.GetAnalogVideoStandards();
+                return m_VideoGrabber.GetAnalogVideoStandards();
             }// get
         }// AnalogVideoStandards
 
@@ -533,7 +533,7 @@ namespace VidGrabWPF
             {
                 // This count comes from its own engine call and is not worked out from the
                 // AnalogVideoStandards string.
-                return (System.Int32)m_VideoGrabber.GetAnalogVideoStandardsCount();
+                return m_VideoGrabber.GetAnalogVideoStandardsCount();
             }// get
         }// AnalogVideoStandardsCount
 
@@ -541,7 +541,7 @@ namespace VidGrabWPF
         {
             get
             {
-                return (System.String)m_VideoGrabber.GetASFProfiles();
+                return m_VideoGrabber.GetASFProfiles();
             }// get
         }// ASFProfiles
 
@@ -550,7 +550,7 @@ namespace VidGrabWPF
             get
             {
                 // This count comes from a separate engine call, not from ASFProfiles.
-                return (System.Int32)m_VideoGrabber.GetASFProfilesCount();
+                return m_VideoGrabber.GetASFProfilesCount();
             }// get
         }// ASFProfilesCount
 
@@ -562,7 +562,7 @@ namespace VidGrabWPF
         {
             get
             {
-                return (System.Int32)m_VideoGrabber.GetAudioBalance();
+                return m_VideoGrabber.GetAudioBalance();
             }// get
 
             set
@@ -575,7 +575,7 @@ namespace VidGrabWPF
         {
             get
             {
-                return (System.String)m_VideoGrabber.GetAudioCompressorName();
+                return m_VideoGrabber.GetAudioCompressorName();
             }// get
         }// AudioCompressorName
 
@@ -583,7 +583,7 @@ namespace VidGrabWPF
         {
             get
             {
-                return (System.String)m_VideoGrabber.GetAudioCompressors();
+                return m_VideoGrabber.GetAudioCompressors();
             }// get
         }// AudioCompressors
 
@@ -592,7 +592,7 @@ namespace VidGrabWPF
             get
             {
                 // This count is its own engine call, separate from the AudioCompressors string.
-                return (System.Int32)m_VideoGrabber.GetAudioCompressorsCount();
+                return m_VideoGrabber.GetAudioCompressorsCount();
             }// get
         }// AudioCompressorsCount
 
@@ -600,7 +600,7 @@ namespace VidGrabWPF
         {
             get
             {
-                return (System.Int32)m_VideoGrabber.GetAudioInputBalance();
+                return m_VideoGrabber.GetAudioInputBalance();
             }// get
 
             set
@@ -613,7 +613,7 @@ namespace VidGrabWPF
         {
             get
             {
-                return (System.Int32)m_VideoGrabber.GetAudioInputLevel();
+                return m_VideoGrabber.GetAudioInputLevel();
             }// get
 
             set
@@ -626,7 +626,7 @@ namespace VidGrabWPF
         {
             get
             {
-                return (System.Boolean)m_VideoGrabber.GetAudioInputMono();
+                return m_VideoGrabber.GetAudioInputMono();
             }// get
 
             set
@@ -639,7 +639,7 @@ namespace VidGrabWPF
         {
             get
             {
-                return (System.String)m_VideoGrabber.GetAudioInputs();
+                return m_VideoGrabber.GetAudioInputs();
             }// get
         }// AudioInputs
 
@@ -648,7 +648,7 @@ namespace VidGrabWPF
             get
             {
                 // This count is its own engine call, separate from the AudioInputs string.
-                return (System.Int32)m_VideoGrabber.GetAudioInputsCount();
+                return m_VideoGrabber.GetAudioInputsCount();
             }// get
         }// AudioInputsCount
 
@@ -656,7 +656,7 @@ namespace VidGrabWPF
         {
             get
             {
-                return (System.String)m_VideoGrabber.GetAudioDeviceName();
+                return m_VideoGrabber.GetAudioDeviceName();
             }// get
         }// AudioDeviceName
 
@@ -664,7 +664,7 @@ namespace VidGrabWPF
         {
             get
             {
-                return (System.String)m_VideoGrabber.GetAudioDevices();
+                return m_VideoGrabber.GetAudioDevices();
             }// get
         }// AudioDevices
 
@@ -673,7 +673,7 @@ namespace VidGrabWPF
             get
             {
                 // This count is its own engine call, separate from the AudioDevices string.
-                return (System.Int32)m_VideoGrabber.GetAudioDevicesCount();
+                return m_VideoGrabber.GetAudioDevicesCount();
             }// get
         }// AudioDevicesCount
 
@@ -681,7 +681,7 @@ namespace VidGrabWPF
         {
             get
             {
-                return (System.String)m_VideoGrabber.GetAudioFormats();
+                return m_VideoGrabber.GetAudioFormats();
             }// get
         }// AudioFormats
 
@@ -689,7 +689,7 @@ namespace VidGrabWPF
         {
             get
             {
-                return (System.String)m_VideoGrabber.GetAudioRendererName();
+                return m_VideoGrabber.GetAudioRendererName();
             }// get
         }// AudioRendererName
 
@@ -697,7 +697,7 @@ namespace VidGrabWPF
         {
             get
             {
-                return (System.String)m_VideoGrabber.GetAudioRenderers();
+                return m_VideoGrabber.GetAudioRenderers();
             }// get
         }// AudioRenderers
 
@@ -705,7 +705,7 @@ namespace VidGrabWPF
         {
             get
             {
-                return (System.Int32)m_VideoGrabber.GetAudioRenderersCount();
+                return m_VideoGrabber.GetAudioRenderersCount();
             }// get
         }// AudioRenderersCount
 
@@ -713,7 +713,7 @@ namespace VidGrabWPF
         {
             get
             {
-                return (System.Int32)m_VideoGrabber.GetAudioVolume();
+                return m_VideoGrabber.GetAudioVolume();
             }// get
 
             set
@@ -726,7 +726,7 @@ namespace VidGrabWPF
         {
             get
             {
-                return (System.Int32)m_VideoGrabber.GetBufferCount();
+                return m_VideoGrabber.GetBufferCount();
             }// get
 
             set
@@ -739,7 +739,7 @@ namespace VidGrabWPF
         {
             get
             {
-                return (System.Boolean)m_VideoGrabber.GetBusy();
+                return m_VideoGrabber.GetBusy();
             }// get
         }// Busy
 
@@ -747,7 +747,7 @@ namespace VidGrabWPF
         {
             get
             {
-                return (System.Double)m_VideoGrabber.GetRecordingDuration();
+                return m_VideoGrabber.GetRecordingDuration();
             }// get
         }// RecordingDuration
 
@@ -755,7 +755,7 @@ namespace VidGrabWPF
         {
             get
             {
-                return (System.String)m_VideoGrabber.GetRecordingFourCC();
+                return m_VideoGrabber.GetRecordingFourCC();
             }// get
         }// RecordingFourCC
 
@@ -763,7 +763,7 @@ namespace VidGrabWPF
         {
             get
             {
-                return (System.Int32)m_VideoGrabber.GetCropping_YMax();
+                return m_VideoGrabber.GetCropping_YMax();
             }// get
         }// Cropping_YMax
 
@@ -771,7 +771,7 @@ namespace VidGrabWPF
         {
             get
             {
-                return (System.Int32)m_VideoGrabber.GetCropping_XMax();
+                return m_VideoGrabber.GetCropping_XMax();
             }// get
         }// Cropping_XMax
 
@@ -779,7 +779,7 @@ namespace VidGrabWPF
         {
             get
             {
-                return (System.Double)m_VideoGrabber.GetCurrentFrameRate();
+                return m_VideoGrabber.GetCurrentFrameRate();
             }// get
         }// CurrentFrameRate
 
@@ -791,7 +791,7 @@ namespace VidGrabWPF
         {
             get
             {
-                return (TCurrentState)m_VideoGrabber.GetCurrentState();
+                return m_VideoGrabber.GetCurrentState();
             }// get
         }// CurrentState
 
@@ -799,7 +799,7 @@ namespace VidGrabWPF
         {
             get
             {
-                return (System.Int64)m_VideoGrabber.GetDeliveredFrames();
+                return m_VideoGrabber.GetDeliveredFrames();
             }// get
         }// DeliveredFrames
 
@@ -807,7 +807,7 @@ namespace VidGrabWPF
         {
             get
             {
-                return (System.String)m_VideoGrabber.GetDirectShowFilters();
+                return m_VideoGrabber.GetDirectShowFilters();
             }// get
         }// DirectShowFilters
 
@@ -815,7 +815,7 @@ namespace VidGrabWPF
         {
             get
             {
-                return (System.Int32)m_VideoGrabber.GetDirectShowFiltersCount();
+                return m_VideoGrabber.GetDirectShowFiltersCount();
             }// get
         }// DirectShowFiltersCount
 
@@ -825,7 +825,7 @@ namespace VidGrabWPF
             {
                 // Index 0 selects the main display. The DualDisplay_ properties pass 1 to the same
                 // engine calls, so changing the index in one set means checking the other set too.
-                return (System.Int32)m_VideoGrabber.GetDisplayVideoHeight(0);
+                return m_VideoGrabber.GetDisplayVideoHeight(0);
             }// get
         }// Display_VideoHeight
 
@@ -835,7 +835,7 @@ namespace VidGrabWPF
             {
                 // Uses the same index 0 as Display_VideoHeight, so width and height describe the
                 // same display.
-                return (System.Int32)m_VideoGrabber.GetDisplayVideoWidth(0);
+                return m_VideoGrabber.GetDisplayVideoWidth(0);
             }// get
         }// Display_VideoWidth
 
@@ -845,7 +845,7 @@ namespace VidGrabWPF
             {
                 // Index 0 here and 1 in DualDisplay_VideoWindowHandle. Swapping them returns the
                 // other display's window handle with no error.
-                return (System.IntPtr)m_VideoGrabber.GetDisplayVideoWindowHandle(0);
+                return m_VideoGrabber.GetDisplayVideoWindowHandle(0);
             }// get
         }// Display_VideoWindowHandle
 
@@ -855,7 +855,7 @@ namespace VidGrabWPF
             {
                 // Index 1 picks the second display. The handle comes back exactly as the engine
                 // reports it.
-                return (System.IntPtr)m_VideoGrabber.GetDisplayVideoWindowHandle(1);
+                return m_VideoGrabber.GetDisplayVideoWindowHandle(1);
             }// get
         }// DualDisplay_VideoWindowHandle
 
@@ -865,7 +865,7 @@ namespace VidGrabWPF
             {
                 // The property is DroppedFrames, but the engine call it uses is
                 // GetDroppedFrameCount.
-                return (System.Int32)m_VideoGrabber.GetDroppedFrameCount();
+                return m_VideoGrabber.GetDroppedFrameCount();
             }// get
         }// DroppedFrames
 
@@ -875,7 +875,7 @@ namespace VidGrabWPF
             {
                 // Index 1 matches DualDisplay_VideoWidth and DualDisplay_VideoWindowHandle, so all
                 // three describe the second display.
-                return (System.Int32)m_VideoGrabber.GetDisplayVideoHeight(1);
+                return m_VideoGrabber.GetDisplayVideoHeight(1);
             }// get
         }// DualDisplay_VideoHeight
 
@@ -884,7 +884,7 @@ namespace VidGrabWPF
             get
             {
                 // Same index 1 as DualDisplay_VideoHeight.
-                return (System.Int32)m_VideoGrabber.GetDisplayVideoWidth(1);
+                return m_VideoGrabber.GetDisplayVideoWidth(1);
             }// get
         }// DualDisplay_VideoWidth
 
@@ -892,7 +892,7 @@ namespace VidGrabWPF
         {
             get
             {
-                return (TFrameGrabberRGBFormat)m_VideoGrabber.GetFrameGrabberCurrentRGBFormat();
+                return m_VideoGrabber.GetFrameGrabberCurrentRGBFormat();
             }// get
         }// FrameGrabberCurrentRGBFormat
 
@@ -900,7 +900,7 @@ namespace VidGrabWPF
         {
             get
             {
-                return (System.Boolean)m_VideoGrabber.GetHoldRecording();
+                return m_VideoGrabber.GetHoldRecording();
             }// get
 
             set
@@ -913,7 +913,7 @@ namespace VidGrabWPF
         {
             get
             {
-                return (System.Int32)m_VideoGrabber.GetImageOverlaySelector();
+                return m_VideoGrabber.GetImageOverlaySelector();
             }// get
 
             set
@@ -926,7 +926,7 @@ namespace VidGrabWPF
         {
             get
             {
-                return (System.Double)m_VideoGrabber.GetImageRatio();
+                return m_VideoGrabber.GetImageRatio();
             }// get
         }// ImageRatio
 
@@ -934,7 +934,7 @@ namespace VidGrabWPF
         {
             get
             {
-                return (System.Boolean)m_VideoGrabber.GetInFrameProgressEvent();
+                return m_VideoGrabber.GetInFrameProgressEvent();
             }// get
         }// InFrameProgressEvent
 
@@ -942,7 +942,7 @@ namespace VidGrabWPF
         {
             get
             {
-                return (System.Boolean)m_VideoGrabber.GetIsAnalogVideoDecoderAvailable();
+                return m_VideoGrabber.GetIsAnalogVideoDecoderAvailable();
             }// get
         }// IsAnalogVideoDecoderAvailable
 
@@ -950,7 +950,7 @@ namespace VidGrabWPF
         {
             get
             {
-                return (System.Boolean)m_VideoGrabber.GetIsAudioCrossbarAvailable();
+                return m_VideoGrabber.GetIsAudioCrossbarAvailable();
             }// get
         }// IsAudioCrossbarAvailable
 
@@ -960,7 +960,7 @@ namespace VidGrabWPF
             {
                 // The result is returned as TTriState, not Boolean. Callers should compare it
                 // against TTriState members rather than treat it as true or false.
-                return (TTriState)m_VideoGrabber.GetIsAudioInputBalanceAvailable();
+                return m_VideoGrabber.GetIsAudioInputBalanceAvailable();
             }// get
         }// IsAudioInputBalanceAvailable
 
@@ -968,7 +968,7 @@ namespace VidGrabWPF
         {
             get
             {
-                return (System.Boolean)m_VideoGrabber.GetIsCameraControlAvailable();
+                return m_VideoGrabber.GetIsCameraControlAvailable();
             }// get
         }// IsCameraControlAvailable
 
@@ -976,7 +976,7 @@ namespace VidGrabWPF
         {
             get
             {
-                return (System.Boolean)m_VideoGrabber.GetIsDigitalVideoIn();
+                return m_VideoGrabber.GetIsDigitalVideoIn();
             }// get
         }// IsDigitalVideoIn
 
@@ -984,7 +984,7 @@ namespace VidGrabWPF
         {
             get
             {
-                return (System.Boolean)m_VideoGrabber.GetIsDVCommandAvailable();
+                return m_VideoGrabber.GetIsDVCommandAvailable();
             }// get
         }// IsDVCommandAvailable
 
@@ -992,7 +992,7 @@ namespace VidGrabWPF
         {
             get
             {
-                return (System.Boolean)m_VideoGrabber.GetIsHorizontalSyncLocked();
+                return m_VideoGrabber.GetIsHorizontalSyncLocked();
             }// get
         }// IsHorizontalSyncLocked
 
@@ -1000,7 +1000,7 @@ namespace VidGrabWPF
         {
             get
             {
-                return (System.Boolean)m_VideoGrabber.GetIsMpegStream();
+                return m_VideoGrabber.GetIsMpegStream();
             }// get
         }// IsMpegStream
 
@@ -1010,7 +1010,7 @@ namespace VidGrabWPF
             {
                 // This is TTriState like IsAudioInputBalanceAvailable, so it cannot be used
                 // directly where a Boolean is expected.
-                return (TTriState)m_VideoGrabber.GetIsPlayerAudioStreamAvailable();
+                return m_VideoGrabber.GetIsPlayerAudioStreamAvailable();
             }// get
         }// IsPlayerAudioStreamAvailable
 
@@ -1019,7 +1019,7 @@ namespace VidGrabWPF
             get
             {
                 // This is also TTriState. Test it against the enum members, not as a flag.
-                return (TTriState)m_VideoGrabber.GetIsPlayerVideoStreamAvailable();
+                return m_VideoGrabber.GetIsPlayerVideoStreamAvailable();
             }// get
         }// IsPlayerVideoStreamAvailable
 
@@ -1027,7 +1027,7 @@ namespace VidGrabWPF
         {
             get
             {
-                return (System.Boolean)m_VideoGrabber.GetIsRecordingPaused();
+                return m_VideoGrabber.GetIsRecordingPaused();
             }// get
         }// IsRecordingPaused
 
@@ -1037,7 +1037,7 @@ namespace VidGrabWPF
             {
                 // This reads GetTimeCodeReaderAvailable, which lacks the Is prefix that the
                 // property name carries.
-                return (System.Boolean)m_VideoGrabber.GetTimeCodeReaderAvailable();
+                return m_VideoGrabber.GetTimeCodeReaderAvailable();
             }// get
         }// IsTimeCodeReaderAvailable
 
@@ -1045,7 +1045,7 @@ namespace VidGrabWPF
         {
             get
             {
-                return (System.Boolean)m_VideoGrabber.GetIsTVTunerAvailable();
+                return m_VideoGrabber.GetIsTVTunerAvailable();
             }// get
         }// IsTVTunerAvailable
 
@@ -1053,7 +1053,7 @@ namespace VidGrabWPF
         {
             get
             {
-                return (System.Boolean)m_VideoGrabber.GetIsTVAutoTuneRunning();
+                return m_VideoGrabber.GetIsTVAutoTuneRunning();
             }// get
         }// IsTVAutoTuneRunning
 
@@ -1061,7 +1061,7 @@ namespace VidGrabWPF
         {
             get
             {
-                return (System.Boolean)m_VideoGrabber.GetIsTVAudioAvailable();
+                return m_VideoGrabber.GetIsTVAudioAvailable();
             }// get
         }// IsTVAudioAvailable
 
@@ -1069,7 +1069,7 @@ namespace VidGrabWPF
         {
             get
             {
-                return (System.Boolean)m_VideoGrabber.GetIsVideoControlAvailable();
+                return m_VideoGrabber.GetIsVideoControlAvailable();
             }// get
         }// IsVideoControlAvailable
 
@@ -1077,7 +1077,7 @@ namespace VidGrabWPF
         {
             get
             {
-                return (System.Boolean)m_VideoGrabber.GetIsVideoCrossbarAvailable();
+                return m_VideoGrabber.GetIsVideoCrossbarAvailable();
             }// get
         }// IsVideoCrossbarAvailable
 
@@ -1085,7 +1085,7 @@ namespace VidGrabWPF
         {
             get
             {
-                return (System.Boolean)m_VideoGrabber.GetIsVideoInterlaced();
+                return m_VideoGrabber.GetIsVideoInterlaced();
             }// get
         }// IsVideoInterlaced
 
@@ -1093,7 +1093,7 @@ namespace VidGrabWPF
         {
             get
             {
-                return (System.Boolean)m_VideoGrabber.GetIsVideoQualityAvailable();
+                return m_VideoGrabber.GetIsVideoQualityAvailable();
             }// get
         }// IsVideoQualityAvailable
 
@@ -1101,7 +1101,7 @@ namespace VidGrabWPF
         {
             get
             {
-                return (System.Boolean)m_VideoGrabber.GetIsVideoPortAvailable();
+                return m_VideoGrabber.GetIsVideoPortAvailable();
             }// get
         }// IsVideoPortAvailable
 
@@ -1109,7 +1109,7 @@ namespace VidGrabWPF
         {
             get
             {
-                return (System.Boolean)m_VideoGrabber.GetIsWDMVideoDriver();
+                return m_VideoGrabber.GetIsWDMVideoDriver();
             }// get
         }// IsWDMVideoDriver
 
@@ -1117,7 +1117,7 @@ namespace VidGrabWPF
         {
             get
             {
-                return (System.String)m_VideoGrabber.GetLast_BurstFrameCapture_FileName();
+                return m_VideoGrabber.GetLast_BurstFrameCapture_FileName();
             }// get
         }// Last_BurstFrameCapture_FileName
 
@@ -1125,7 +1125,7 @@ namespace VidGrabWPF
         {
             get
             {
-                return (System.String)m_VideoGrabber.GetLast_CaptureFrameTo_FileName();
+                return m_VideoGrabber.GetLast_CaptureFrameTo_FileName();
             }// get
         }// Last_CaptureFrameTo_FileName
 
@@ -1133,7 +1133,7 @@ namespace VidGrabWPF
         {
             get
             {
-                return (System.String)m_VideoGrabber.GetLast_Recording_FileName();
+                return m_VideoGrabber.GetLast_Recording_FileName();
             }// get
         }// Last_Recording_FileName
 
@@ -1141,7 +1141,7 @@ namespace VidGrabWPF
         {
             get
             {
-                return (System.String)m_VideoGrabber.GetLast_Clip_Played();
+                return m_VideoGrabber.GetLast_Clip_Played();
             }// get
         }// Last_Clip_Played
 
@@ -1149,7 +1149,7 @@ namespace VidGrabWPF
         {
             get
             {
-                return (System.Double)m_VideoGrabber.GetMotionDetector_GlobalMotionRatio();
+                return m_VideoGrabber.GetMotionDetector_GlobalMotionRatio();
             }// get
         }// MotionDetector_GlobalMotionRatio
 
@@ -1157,7 +1157,7 @@ namespace VidGrabWPF
         {
             get
             {
-                return (System.Int32)m_VideoGrabber.GetMotionDetector_GridXCount();
+                return m_VideoGrabber.GetMotionDetector_GridXCount();
             }// get
         }// MotionDetector_GridXCount
 
@@ -1165,7 +1165,7 @@ namespace VidGrabWPF
         {
             get
             {
-                return (System.Int32)m_VideoGrabber.GetMotionDetector_GridYCount();
+                return m_VideoGrabber.GetMotionDetector_GridYCount();
             }// get
         }// MotionDetector_GridYCount
 
@@ -1173,7 +1173,7 @@ namespace VidGrabWPF
         {
             get
             {
-                return (System.Boolean)m_VideoGrabber.GetMotionDetector_IsGridValid();
+                return m_VideoGrabber.GetMotionDetector_IsGridValid();
             }// get
         }// MotionDetector_IsGridValid
 
@@ -1185,7 +1185,7 @@ namespace VidGrabWPF
         {
             get
             {
-                return (TMpegStreamType)m_VideoGrabber.GetMpegStreamType();
+                return m_VideoGrabber.GetMpegStreamType();
             }// get
 
             set
@@ -1198,7 +1198,7 @@ namespace VidGrabWPF
         {
             get
             {
-                return (System.String)m_VideoGrabber.GetMultiplexerName();
+                return m_VideoGrabber.GetMultiplexerName();
             }// get
         }// MultiplexerName
 
@@ -1206,7 +1206,7 @@ namespace VidGrabWPF
         {
             get
             {
-                return (System.String)m_VideoGrabber.GetMultiplexers();
+                return m_VideoGrabber.GetMultiplexers();
             }// get
         }// Multiplexers
 
@@ -1214,7 +1214,7 @@ namespace VidGrabWPF
         {
             get
             {
-                return (System.Int32)m_VideoGrabber.GetMultiplexersCount();
+                return m_VideoGrabber.GetMultiplexersCount();
             }// get
         }// MultiplexersCount
 
@@ -1222,7 +1222,7 @@ namespace VidGrabWPF
         {
             get
             {
-                return (System.Int32)m_VideoGrabber.GetPlaylistIndex();
+                return m_VideoGrabber.GetPlaylistIndex();
             }// get
 
             set
@@ -1237,7 +1237,7 @@ namespace VidGrabWPF
             {
                 // The property name and the engine call differ here: PlayerAudioCodec reads
                 // GetAudioCodec.
-                return (System.String)m_VideoGrabber.GetAudioCodec();
+                return m_VideoGrabber.GetAudioCodec();
             }// get
         }// PlayerAudioCodec
 
@@ -1249,7 +1249,7 @@ namespace VidGrabWPF
         {
             get
             {
-                return (System.Int64)m_VideoGrabber.GetPlayerDuration();
+                return m_VideoGrabber.GetPlayerDuration();
             }// get
 
             set
@@ -1262,7 +1262,7 @@ namespace VidGrabWPF
         {
             get
             {
-                return (System.Int64)m_VideoGrabber.GetPlayerFrameCount();
+                return m_VideoGrabber.GetPlayerFrameCount();
             }// get
         }// PlayerFrameCount
 
@@ -1270,7 +1270,7 @@ namespace VidGrabWPF
         {
             get
             {
-                return (System.Int64)m_VideoGrabber.GetPlayerFramePosition();
+                return m_VideoGrabber.GetPlayerFramePosition();
             }// get
 
             // Frame and time positions are set through separate engine calls. Setting one here
@@ -1285,7 +1285,7 @@ namespace VidGrabWPF
         {
             get
             {
-                return (System.Int32)m_VideoGrabber.GetPlayerOpenProgressPercent();
+                return m_VideoGrabber.GetPlayerOpenProgressPercent();
             }// get
         }// PlayerOpenProgressPercent
 
@@ -1297,7 +1297,7 @@ namespace VidGrabWPF
         {
             get
             {
-                return (TPlayerState)m_VideoGrabber.GetPlayerState();
+                return m_VideoGrabber.GetPlayerState();
             }// get
         }// PlayerState
 
@@ -1305,7 +1305,7 @@ namespace VidGrabWPF
         {
             get
             {
-                return (System.Int64)m_VideoGrabber.GetPlayerTimePosition();
+                return m_VideoGrabber.GetPlayerTimePosition();
             }// get
 
             // This takes the time-based path. PlayerFramePosition uses its own engine setter.
@@ -1319,7 +1319,7 @@ namespace VidGrabWPF
         {
             get
             {
-                return (System.Double)m_VideoGrabber.GetPlayerFrameRate();
+                return m_VideoGrabber.GetPlayerFrameRate();
             }// get
         }// PlayerFrameRate
 
@@ -1329,7 +1329,7 @@ namespace VidGrabWPF
             {
                 // The property name and the engine call differ here: PlayerVideoCodec reads
                 // GetVideoCodec.
-                return (System.String)m_VideoGrabber.GetVideoCodec();
+                return m_VideoGrabber.GetVideoCodec();
             }// get
         }// PlayerVideoCodec
 
@@ -1337,7 +1337,7 @@ namespace VidGrabWPF
         {
             get
             {
-                return (System.Int32)m_VideoGrabber.GetRecordingBacktimedFramesCount();
+                return m_VideoGrabber.GetRecordingBacktimedFramesCount();
             }// get
 
             set
@@ -1355,7 +1355,7 @@ namespace VidGrabWPF
 
             get
             {
-                return (System.Boolean)m_VideoGrabber.GetRecordingCanPause();
+                return m_VideoGrabber.GetRecordingCanPause();
             }// get
 
             set
@@ -1368,7 +1368,7 @@ namespace VidGrabWPF
         {
             get
             {
-                return (System.Int32)m_VideoGrabber.GetRecordingHeight();
+                return m_VideoGrabber.GetRecordingHeight();
             }// get
         }// RecordingHeight
 
@@ -1376,7 +1376,7 @@ namespace VidGrabWPF
         {
             get
             {
-                return (System.Int32)m_VideoGrabber.GetRecordingWidth();
+                return m_VideoGrabber.GetRecordingWidth();
             }// get
         }// RecordingWidth
 
@@ -1384,7 +1384,7 @@ namespace VidGrabWPF
         {
             get
             {
-                return (System.Int32)m_VideoGrabber.GetSendToDV_DeviceIndex();
+                return m_VideoGrabber.GetSendToDV_DeviceIndex();
             }// get
 
             set
@@ -1397,7 +1397,7 @@ namespace VidGrabWPF
         {
             get
             {
-                return (System.Int32)m_VideoGrabber.GetSpeakerBalance();
+                return m_VideoGrabber.GetSpeakerBalance();
             }// get
 
             set
@@ -1410,7 +1410,7 @@ namespace VidGrabWPF
         {
             get
             {
-                return (System.Int32)m_VideoGrabber.GetSpeakerVolume();
+                return m_VideoGrabber.GetSpeakerVolume();
             }// get
 
             set
@@ -1423,7 +1423,7 @@ namespace VidGrabWPF
         {
             get
             {
-                return (System.String)m_VideoGrabber.GetStreamingURL();
+                return m_VideoGrabber.GetStreamingURL();
             }// get
         }// StreamingURL
 
@@ -1431,7 +1431,7 @@ namespace VidGrabWPF
         {
             get
             {
-                return (System.String)m_VideoGrabber.GetSystemTempPath();
+                return m_VideoGrabber.GetSystemTempPath();
             }// get
         }// SystemTempPath
 
@@ -1441,7 +1441,7 @@ namespace VidGrabWPF
             {
                 // The underscore in TextOverlay_Selector does not appear in the engine's
                 // GetTextOverlaySelector and SetTextOverlaySelector.
-                return (System.Int32)m_VideoGrabber.GetTextOverlaySelector();
+                return m_VideoGrabber.GetTextOverlaySelector();
             }// get
 
             set
@@ -1454,7 +1454,7 @@ namespace VidGrabWPF
         {
             get
             {
-                return (System.Int32)m_VideoGrabber.GetTVChannel();
+                return m_VideoGrabber.GetTVChannel();
             }// get
 
             set
@@ -1467,7 +1467,7 @@ namespace VidGrabWPF
         {
             get
             {
-                return (System.Int32)m_VideoGrabber.GetTVCountryCode();
+                return m_VideoGrabber.GetTVCountryCode();
             }// get
 
             set
@@ -1484,7 +1484,7 @@ namespace VidGrabWPF
         {
             get
             {
-                return (TTunerInputType)m_VideoGrabber.GetTVTunerInputType();
+                return m_VideoGrabber.GetTVTunerInputType();
             }// get
 
             set
@@ -1501,7 +1501,7 @@ namespace VidGrabWPF
         {
             get
             {
-                return (TTunerMode)m_VideoGrabber.GetTunerMode();
+                return m_VideoGrabber.GetTunerMode();
             }// get
 
             set
@@ -1514,7 +1514,7 @@ namespace VidGrabWPF
         {
             get
             {
-                return (System.Int32)m_VideoGrabber.GetUniqueID();
+                return m_VideoGrabber.GetUniqueID();
             }// get
         }// UniqueID
 
@@ -1522,7 +1522,7 @@ namespace VidGrabWPF
         {
             get
             {
-                return (System.Boolean)m_VideoGrabber.GetVCRHorizontalLocking();
+                return m_VideoGrabber.GetVCRHorizontalLocking();
             }// get
 
             set
@@ -1535,7 +1535,7 @@ namespace VidGrabWPF
         {
             get
             {
-                return (System.String)m_VideoGrabber.GetVideoCompressorName();
+                return m_VideoGrabber.GetVideoCompressorName();
             }// get
         }// VideoCompressorName
 
@@ -1543,7 +1543,7 @@ namespace VidGrabWPF
         {
             get
             {
-                return (System.String)m_VideoGrabber.GetVideoCompressors();
+                return m_VideoGrabber.GetVideoCompressors();
             }// get
         }// VideoCompressors
 
@@ -1551,7 +1551,7 @@ namespace VidGrabWPF
         {
             get
             {
-                return (System.Int32)m_VideoGrabber.GetVideoCompressorsCount();
+                return m_VideoGrabber.GetVideoCompressorsCount();
             }// get
         }// VideoCompressorsCount
 
@@ -1559,7 +1559,7 @@ namespace VidGrabWPF
         {
             get
             {
-                return (System.String)m_VideoGrabber.GetVideoFormats();
+                return m_VideoGrabber.GetVideoFormats();
             }// get
         }// VideoFormats
 
@@ -1567,7 +1567,7 @@ namespace VidGrabWPF
         {
             get
             {
-                return (System.Int32)m_VideoGrabber.GetVideoFormatsCount();
+                return m_VideoGrabber.GetVideoFormatsCount();
             }// get
         }// VideoFormatsCount
 
@@ -1575,7 +1575,7 @@ namespace VidGrabWPF
         {
             get
             {
-                return (System.String)m_VideoGrabber.GetVideoInputs();
+                return m_VideoGrabber.GetVideoInputs();
             }// get
         }// VideoInputs
 
@@ -1583,7 +1583,7 @@ namespace VidGrabWPF
         {
             get
             {
-                return (System.Int32)m_VideoGrabber.GetVideoInputsCount();
+                return m_VideoGrabber.GetVideoInputsCount();
             }// get
         }// VideoInputsCount
 
@@ -1591,7 +1591,7 @@ namespace VidGrabWPF
         {
             get
             {
-                return (System.String)m_VideoGrabber.GetVideoDeviceName();
+                return m_VideoGrabber.GetVideoDeviceName();
             }// get
         }// VideoDeviceName
 
@@ -1599,7 +1599,7 @@ namespace VidGrabWPF
         {
             get
             {
-                return (System.String)m_VideoGrabber.GetVideoDevices();
+                return m_VideoGrabber.GetVideoDevices();
             }// get
         }// VideoDevices
 
@@ -1607,7 +1607,7 @@ namespace VidGrabWPF
         {
             get
             {
-                return (System.String)m_VideoGrabber.GetVideoDevicesId();
+                return m_VideoGrabber.GetVideoDevicesId();
             }// get
         }// VideoDevicesId
 
@@ -1616,7 +1616,7 @@ namespace VidGrabWPF
             get
             {
                 // This count is its own engine call, separate from the VideoDevices string.
-                return (System.Int32)m_VideoGrabber.GetVideoDevicesCount();
+                return m_VideoGrabber.GetVideoDevicesCount();
             }// get
         }// VideoDevicesCount
 
@@ -1624,7 +1624,7 @@ namespace VidGrabWPF
         {
             get
             {
-                return (System.Int32)m_VideoGrabber.GetVideoHeight();
+                return m_VideoGrabber.GetVideoHeight();
             }// get
         }// VideoHeight
 
@@ -1632,7 +1632,7 @@ namespace VidGrabWPF
         {
             get
             {
-                return (System.Int32)m_VideoGrabber.GetVideoHeight_PreferredAspectRatio();
+                return m_VideoGrabber.GetVideoHeight_PreferredAspectRatio();
             }// get
         }// VideoHeight_PreferredAspectRatio
 
@@ -1640,7 +1640,7 @@ namespace VidGrabWPF
         {
             get
             {
-                return (System.Int32)m_VideoGrabber.GetVideoWidth();
+                return m_VideoGrabber.GetVideoWidth();
             }// get
         }// VideoWidth
 
@@ -1648,7 +1648,7 @@ namespace VidGrabWPF
         {
             get
             {
-                return (System.Int32)m_VideoGrabber.GetVideoWidth_PreferredAspectRatio();
+                return m_VideoGrabber.GetVideoWidth_PreferredAspectRatio();
             }// get
         }// VideoWidth_PreferredAspectRatio
 
@@ -1656,7 +1656,7 @@ namespace VidGrabWPF
         {
             get
             {
-                return (System.String)m_VideoGrabber.GetVideoSizes();
+                return m_VideoGrabber.GetVideoSizes();
             }// get
         }// VideoSizes
 
@@ -1664,7 +1664,7 @@ namespace VidGrabWPF
         {
             get
             {
-                return (System.Int32)m_VideoGrabber.GetVideoSizesCount();
+                return m_VideoGrabber.GetVideoSizesCount();
             }// get
         }// VideoSizesCount
 
@@ -1672,7 +1672,7 @@ namespace VidGrabWPF
         {
             get
             {
-                return (System.String)m_VideoGrabber.GetVideoSources();
+                return m_VideoGrabber.GetVideoSources();
             }// get
         }// VideoSources
 
@@ -1680,7 +1680,7 @@ namespace VidGrabWPF
         {
             get
             {
-                return (System.Int32)m_VideoGrabber.GetVideoSourcesCount();
+                return m_VideoGrabber.GetVideoSourcesCount();
             }// get
         }// VideoSourcesCount
 
@@ -1688,7 +1688,7 @@ namespace VidGrabWPF
         {
             get
             {
-                return (System.String)m_VideoGrabber.GetVideoSubtypes();
+                return m_VideoGrabber.GetVideoSubtypes();
             }// get
         }// VideoSubtypes
 
@@ -1696,7 +1696,7 @@ namespace VidGrabWPF
         {
             get
             {
-                return (System.Int32)m_VideoGrabber.GetVideoSubtypesCount();
+                return m_VideoGrabber.GetVideoSubtypesCount();
             }// get
         }// VideoSubtypesCount
 
@@ -1709,7 +1709,7 @@ namespace VidGrabWPF
         {
             get
             {
-                return (System.Boolean)m_VideoGrabber.GetAdjustOverlayAspectRatio();
+                return m_VideoGrabber.GetAdjustOverlayAspectRatio();
             }// get
 
             set
@@ -1724,7 +1724,7 @@ namespace VidGrabWPF
 
             get
             {
-                return (System.Boolean)m_VideoGrabber.GetAdjustPixelAspectRatio();
+                return m_VideoGrabber.GetAdjustPixelAspectRatio();
             }// get
 
             set
@@ -1739,7 +1739,7 @@ namespace VidGrabWPF
 
             get
             {
-                return (TAero)m_VideoGrabber.GetAero();
+                return m_VideoGrabber.GetAero();
             }// get
 
             set
@@ -1754,7 +1754,7 @@ namespace VidGrabWPF
 
             get
             {
-                return (System.Int32)m_VideoGrabber.GetAnalogVideoStandard();
+                return m_VideoGrabber.GetAnalogVideoStandard();
             }// get
 
             set
@@ -1769,7 +1769,7 @@ namespace VidGrabWPF
 
             get
             {
-                return (TApplicationPriority)m_VideoGrabber.GetApplicationPriority();
+                return m_VideoGrabber.GetApplicationPriority();
             }// get
 
             set
@@ -1784,7 +1784,7 @@ namespace VidGrabWPF
 
             get
             {
-                return (System.Int32)m_VideoGrabber.GetASFAudioBitRate();
+                return m_VideoGrabber.GetASFAudioBitRate();
             }// get
 
             set
@@ -1799,7 +1799,7 @@ namespace VidGrabWPF
 
             get
             {
-                return (System.Int32)m_VideoGrabber.GetASFAudioChannels();
+                return m_VideoGrabber.GetASFAudioChannels();
             }// get
 
             set
