@@ -269,66 +269,66 @@ namespace Lab.PenCanvas2Lib
             {
                 BaseNote objbase = null;
                 string type = string.Empty;
-                ParseReturnCode neturnCode = this.GetAttributeData<string>(objElement, "type", ref type);
-                if (neturnCode != ParseReturnCode.Success)
-                    return neturnCode;
+                ParseReturnCode returnCode = this.GetAttributeData<string>(objElement, "type", ref type);
+                if (returnCode != ParseReturnCode.Success)
+                    return returnCode;
 
                 NoteXMLType objType = (NoteXMLType)Enum.Parse(typeof(NoteXMLType), type, true);
 
                 Int64 id = 0;
-                neturnCode = this.GetAttributeData<Int64>(objElement, "id", ref id);
-                if (neturnCode != ParseReturnCode.Success)
-                    return neturnCode;
+                returnCode = this.GetAttributeData<Int64>(objElement, "id", ref id);
+                if (returnCode != ParseReturnCode.Success)
+                    return returnCode;
 
                 switch (objType)
                 {
                     case NoteXMLType.mouse_curve:
                         objbase = new MouseCurve(id);
-                        neturnCode = ParseNonPressureCurveProperty(objElement, objbase);
-                        if (neturnCode != ParseReturnCode.Success)
-                            return neturnCode;
+                        returnCode = ParseNonPressureCurveProperty(objElement, objbase);
+                        if (returnCode != ParseReturnCode.Success)
+                            return returnCode;
                         ((Curve)objbase).MakeCurvePath();
                         break;
                     case NoteXMLType.speed_curve:
                         objbase = new SpeedCurve(id);
-                        neturnCode = ParsePressureCurveProperty(objElement, objbase);
-                        if (neturnCode != ParseReturnCode.Success)
-                            return neturnCode;
+                        returnCode = ParsePressureCurveProperty(objElement, objbase);
+                        if (returnCode != ParseReturnCode.Success)
+                            return returnCode;
                         ((Curve)objbase).MakeCurvePath();
                         break;
                     case NoteXMLType.chalk:
                         objbase = new Chalk(id);
-                        neturnCode = ParseNonPressureCurveProperty(objElement, objbase);
-                        if (neturnCode != ParseReturnCode.Success)
-                            return neturnCode;
+                        returnCode = ParseNonPressureCurveProperty(objElement, objbase);
+                        if (returnCode != ParseReturnCode.Success)
+                            return returnCode;
                         ((Curve)objbase).MakeCurvePath();
                         ((Chalk)objbase).MakePattern();
                         break;
                     case NoteXMLType.static_bullet:
                         objbase = new StaticBullet(id);
-                        neturnCode = ParseBulletProperty(objElement, objbase);
-                        if (neturnCode != ParseReturnCode.Success)
-                            return neturnCode;
+                        returnCode = ParseBulletProperty(objElement, objbase);
+                        if (returnCode != ParseReturnCode.Success)
+                            return returnCode;
                         ((Bullet)objbase).MakeBullet(((Bullet)objbase).bulletType);
                         break;
                     case NoteXMLType.movable_bullet:
                         objbase = new MovableBullet(id);
-                        neturnCode = ParseBulletProperty(objElement, objbase);
-                        if (neturnCode != ParseReturnCode.Success)
-                            return neturnCode;
+                        returnCode = ParseBulletProperty(objElement, objbase);
+                        if (returnCode != ParseReturnCode.Success)
+                            return returnCode;
                         ((Bullet)objbase).MakeBullet(((Bullet)objbase).bulletType);
                         break;
                     case NoteXMLType.hide:
                         objbase = new Hide(id);
-                        neturnCode = ParseHideProperty(objElement, objbase);
-                        if (neturnCode != ParseReturnCode.Success)
-                            return neturnCode;
+                        returnCode = ParseHideProperty(objElement, objbase);
+                        if (returnCode != ParseReturnCode.Success)
+                            return returnCode;
                         break;
                     case NoteXMLType.line:
                         objbase = new StraightLine(id);
-                        neturnCode = ParseLineProperty(objElement, objbase);
-                        if (neturnCode != ParseReturnCode.Success)
-                            return neturnCode;
+                        returnCode = ParseLineProperty(objElement, objbase);
+                        if (returnCode != ParseReturnCode.Success)
+                            return returnCode;
                         break;
                     
                 }
@@ -432,9 +432,9 @@ namespace Lab.PenCanvas2Lib
 
             //Bullet Point 파싱
             string bulletData = "";
-            ParseReturnCode neturnCode = this.GetElementData<string>(propertyElement, "point_data", ref bulletData);
-            if (neturnCode != ParseReturnCode.Success)
-                return neturnCode;
+            ParseReturnCode returnCode = this.GetElementData<string>(propertyElement, "point_data", ref bulletData);
+            if (returnCode != ParseReturnCode.Success)
+                return returnCode;
 
             string[] bulletValueList = bulletData.Split(' ');
             if (bulletValueList.Length != 2)
@@ -442,9 +442,9 @@ namespace Lab.PenCanvas2Lib
 
             ((Bullet)objbase).bulletPoint = new System.Windows.Point(double.Parse(bulletValueList[0]), double.Parse(bulletValueList[1]));
 
-            neturnCode = this.GetElementData<int>(propertyElement, "type", ref ((Bullet)objbase).bulletType);
-            if (neturnCode != ParseReturnCode.Success)
-                return neturnCode;
+            returnCode = this.GetElementData<int>(propertyElement, "type", ref ((Bullet)objbase).bulletType);
+            if (returnCode != ParseReturnCode.Success)
+                return returnCode;
 
             return ParseReturnCode.Success;
         }
@@ -457,9 +457,9 @@ namespace Lab.PenCanvas2Lib
         {
             //Point List 구간 (상대좌표 변환도 해야한다-이전 좌표와 더한다)
             string pointData = "";
-            ParseReturnCode neturnCode = this.GetElementData<string>(objElement, "point_data", ref pointData);
-            if (neturnCode != ParseReturnCode.Success)
-                return neturnCode;
+            ParseReturnCode returnCode = this.GetElementData<string>(objElement, "point_data", ref pointData);
+            if (returnCode != ParseReturnCode.Success)
+                return returnCode;
 
             //파일에서 읽은 데이터 문자열을 Point List에 대입하는 과정
             string[] pointValueList = pointData.Split(' ');
@@ -473,9 +473,9 @@ namespace Lab.PenCanvas2Lib
 
             //Time List 구간 (상대 시간 변환도 해야한다 - 이전 시간값과 더한다)
             string timeData = "";
-            neturnCode = this.GetElementData<string>(objElement, "time_data", ref timeData);
-            if (neturnCode != ParseReturnCode.Success)
-                return neturnCode;
+            returnCode = this.GetElementData<string>(objElement, "time_data", ref timeData);
+            if (returnCode != ParseReturnCode.Success)
+                return returnCode;
 
             //파일에서 읽은 데이터 문자열을 Time List에 대입하는 과정
             string[] timeValueList = timeData.Split(' ');
@@ -489,16 +489,16 @@ namespace Lab.PenCanvas2Lib
 
             //NoteThickness 파싱
             double notesize = 0;
-            neturnCode = this.GetAttributeData<double>(objElement, "thickness", ref notesize);
-            if (neturnCode != ParseReturnCode.Success)
-                return neturnCode;
+            returnCode = this.GetAttributeData<double>(objElement, "thickness", ref notesize);
+            if (returnCode != ParseReturnCode.Success)
+                return returnCode;
             ((Curve)objbase).NoteThickness = notesize;
 
             //NoteColor 파싱
             string notecolor = string.Empty;
-            neturnCode = this.GetAttributeData<string>(objElement, "color", ref notecolor);
-            if (neturnCode != ParseReturnCode.Success)
-                return neturnCode;
+            returnCode = this.GetAttributeData<string>(objElement, "color", ref notecolor);
+            if (returnCode != ParseReturnCode.Success)
+                return returnCode;
             ((Curve)objbase).NoteColor = this.MakeNoteColor(notecolor);
 
             return ParseReturnCode.Success;
@@ -513,9 +513,9 @@ namespace Lab.PenCanvas2Lib
             if (propertyElement == null)
                 return ParseReturnCode.InvalidFormat;
 
-            ParseReturnCode neturnCode = this.ParseCurveData(propertyElement, objbase);
-            if (neturnCode != ParseReturnCode.Success)
-                return neturnCode;
+            ParseReturnCode returnCode = this.ParseCurveData(propertyElement, objbase);
+            if (returnCode != ParseReturnCode.Success)
+                return returnCode;
 
             return ParseReturnCode.Success;
         }
@@ -528,9 +528,9 @@ namespace Lab.PenCanvas2Lib
 
             //Point List 구간 (상대좌표 변환도 해야한다-이전 좌표와 더한다)
             string pointData = "";
-            ParseReturnCode neturnCode = this.GetElementData<string>(propertyElement, "point_data", ref pointData);
-            if (neturnCode != ParseReturnCode.Success)
-                return neturnCode;
+            ParseReturnCode returnCode = this.GetElementData<string>(propertyElement, "point_data", ref pointData);
+            if (returnCode != ParseReturnCode.Success)
+                return returnCode;
 
             //파일에서 읽은 데이터 문자열을 Point List에 대입하는 과정
             string[] pointValueList = pointData.Split(' ');
@@ -543,16 +543,16 @@ namespace Lab.PenCanvas2Lib
 
             //NoteThickness 파싱
             double notesize = 0;
-            neturnCode = this.GetAttributeData<double>(propertyElement, "thickness", ref notesize);
-            if (neturnCode != ParseReturnCode.Success)
-                return neturnCode;
+            returnCode = this.GetAttributeData<double>(propertyElement, "thickness", ref notesize);
+            if (returnCode != ParseReturnCode.Success)
+                return returnCode;
             line.NoteThickness = notesize;
 
             //NoteColor 파싱
             string notecolor = string.Empty;
-            neturnCode = this.GetAttributeData<string>(propertyElement, "color", ref notecolor);
-            if (neturnCode != ParseReturnCode.Success)
-                return neturnCode;
+            returnCode = this.GetAttributeData<string>(propertyElement, "color", ref notecolor);
+            if (returnCode != ParseReturnCode.Success)
+                return returnCode;
             line.NoteColor = this.MakeNoteColor(notecolor);
 
             return ParseReturnCode.Success;
@@ -567,15 +567,15 @@ namespace Lab.PenCanvas2Lib
             if (propertyElement == null)
                 return ParseReturnCode.InvalidFormat;
 
-            ParseReturnCode neturnCode = this.ParseCurveData(propertyElement, objbase);
-            if (neturnCode != ParseReturnCode.Success)
-                return neturnCode;
+            ParseReturnCode returnCode = this.ParseCurveData(propertyElement, objbase);
+            if (returnCode != ParseReturnCode.Success)
+                return returnCode;
 
             //Pressure List 구간 (상대 필압 변환도 해야한다 - 이전 필압값과 더한다)
             string pressureData = "";
-            neturnCode = this.GetElementData<string>(propertyElement, "pressure_data", ref pressureData);
-            if (neturnCode != ParseReturnCode.Success)
-                return neturnCode;
+            returnCode = this.GetElementData<string>(propertyElement, "pressure_data", ref pressureData);
+            if (returnCode != ParseReturnCode.Success)
+                return returnCode;
 
             //파일에서 읽은 데이터 문자열을 Pressure List에 대입하는 과정
             string[] pressureValueList = pressureData.Split(' ');
@@ -601,9 +601,9 @@ namespace Lab.PenCanvas2Lib
 
             //Hide Note Data 파싱
             Int64 targetID = 0;
-            ParseReturnCode neturnCode = this.GetElementData<Int64>(propertyElement, "hide_id", ref targetID);
-            if (neturnCode != ParseReturnCode.Success)
-                return neturnCode;
+            ParseReturnCode returnCode = this.GetElementData<Int64>(propertyElement, "hide_id", ref targetID);
+            if (returnCode != ParseReturnCode.Success)
+                return returnCode;
 
             ((Hide)objbase).TargetID = targetID;
 
