@@ -34,9 +34,9 @@ namespace LabCam
 
         }
 
-        public void startPreview( int _videMode, double _minSize, double _initSize, int _videoSource, int _videoDevice, int _videoRes)
+        public void startPreview( int _viewMode, double _minSize, double _initSize, int _videoSource, int _videoDevice, int _videoRes)
         {
-            viewMode = _videMode;
+            viewMode = _viewMode;
             videoSource = _videoSource;
             videoDevice = _videoDevice;
             videoRes = _videoRes;
@@ -73,9 +73,9 @@ namespace LabCam
             ISPREVIEW = false;
         }
 
-        public void ChangeShapeMode( int _videMode)
+        public void ChangeShapeMode( int _viewMode)
         {
-            viewMode = _videMode;
+            viewMode = _viewMode;
             if (viewMode == 0)
             {
                 Width = initWidth; Height = initHeight;
