@@ -9,7 +9,7 @@ namespace LabCam
     public partial class CamViewer : Window
     {
         private bool bWindowMove = false;
-        private Point windowsPos;
+        private Point pressOffset;
         private double OpacityValue;
         
         public bool ISPREVIEW { get; set; }
@@ -134,13 +134,13 @@ namespace LabCam
 
                     // 현재 위치를 저장하고 있다가 마우스 포인터가 움직일때 마다 해당 만큼 
                     // 이동된 값을 더해 위치 이동에 사용
-                    windowsPos = new Point(-e.GetPosition(CamView).X, -e.GetPosition(CamView).Y);
+                    pressOffset = new Point(-e.GetPosition(CamView).X, -e.GetPosition(CamView).Y);
                 }
             }
             else if(e.ChangedButton == System.Windows.Input.MouseButton.Right)
             {
                 CamView.Cursor = System.Windows.Input.Cursors.ScrollWE;
-                windowsPos = new Point(-e.GetPosition(CamView).X, -e.GetPosition(CamView).Y);
+                pressOffset = new Point(-e.GetPosition(CamView).X, -e.GetPosition(CamView).Y);
                 OpacityValue = MainBorder.Opacity;
             }            
         }
@@ -155,8 +155,8 @@ namespace LabCam
                 if (bWindowMove)
                 {
                     // 물체 이동(객체의 x,y값 연산을 통한 객체 위치 이동)
-                    Left = Left + (windowsPos.X + e.GetPosition(CamView).X);
-                    Top = Top + (windowsPos.Y + e.GetPosition(CamView).Y);
+                    Left = Left + (pressOffset.X + e.GetPosition(CamView).X);
+                    Top = Top + (pressOffset.Y + e.GetPosition(CamView).Y);
                 }
             }
             else if(e.RightButton == System.Windows.Input.MouseButtonState.Pressed)
@@ -164,7 +164,7 @@ namespace LabCam
                 // The horizontal offset divided by 5000 is added to the current opacity on every
                 // move event, so it builds up while the button is held. A pointer 100 pixels right
                 // of the press point adds 0.02 per event.
-                double OpacityTemp = windowsPos.X + e.GetPosition(CamView).X;
+                double OpacityTemp = pressOffset.X + e.GetPosition(CamView).X;
                 OpacityTemp = OpacityTemp / 50 / 100;
                 OpacityTemp = MainBorder.Opacity + OpacityTemp;
                 // Opacity is kept between 0.1 and 1 so the overlay can still be seen and grabbed.
