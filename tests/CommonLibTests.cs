@@ -22,18 +22,18 @@ namespace Lab.Tests
             {
                 // The backslash path the program builds (BaseDirectory + "config\\conf.ini").
                 INIFileControl.inipath = dir + "\\conf.ini";
-                Assert.Equal("", INIFileControl.ReadIinFile("CONFIG", "savefolder"));
+                Assert.Equal("", INIFileControl.ReadIniFile("CONFIG", "savefolder"));
 
                 INIFileControl.SetIniValue("CONFIG", "savefolder", "D:\\녹화 폴더");
                 INIFileControl.SetIniValue("CONFIG", "usepen", "1");
                 INIFileControl.SetIniValue("OBS", "port", "4455");
                 INIFileControl.SetIniValue("CONFIG", "usepen", "0");
 
-                Assert.Equal("D:\\녹화 폴더", INIFileControl.ReadIinFile("CONFIG", "savefolder"));
-                Assert.Equal("0", INIFileControl.ReadIinFile("CONFIG", "usepen"));
-                Assert.Equal("4455", INIFileControl.ReadIinFile("OBS", "port"));
-                Assert.Equal("", INIFileControl.ReadIinFile("CONFIG", "port"));
-                Assert.Equal("", INIFileControl.ReadIinFile("LMS", "hub_url"));
+                Assert.Equal("D:\\녹화 폴더", INIFileControl.ReadIniFile("CONFIG", "savefolder"));
+                Assert.Equal("0", INIFileControl.ReadIniFile("CONFIG", "usepen"));
+                Assert.Equal("4455", INIFileControl.ReadIniFile("OBS", "port"));
+                Assert.Equal("", INIFileControl.ReadIniFile("CONFIG", "port"));
+                Assert.Equal("", INIFileControl.ReadIniFile("LMS", "hub_url"));
             }
             finally
             {

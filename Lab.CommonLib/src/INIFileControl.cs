@@ -26,7 +26,7 @@ namespace Lab.CommonLib
         /// <param name="section">INI檔內容的段(SECTION)</param>
         /// <param name="key">INI檔內容段(SECTION)下的項目(ITEM)</param>
         /// <returns></returns>
-        public static string ReadIinFile(string section, string key) //Read INI 讀取INI內容
+        public static string ReadIniFile(string section, string key) //Read INI 讀取INI內容
         {
             try
             {
@@ -66,17 +66,17 @@ namespace Lab.CommonLib
 
         public static string GetContentsSaveFolder()
         {
-            return ReadIinFile("CONFIG", "savefolder");
+            return ReadIniFile("CONFIG", "savefolder");
         }
 
         public static string GetAudioInput()
         {
-            return ReadIinFile("CONFIG", "audioinput");
+            return ReadIniFile("CONFIG", "audioinput");
         }
 
         public static string GetUseAutoStop()
         {
-            return ReadIinFile("CONFIG", "useautostop");
+            return ReadIniFile("CONFIG", "useautostop");
         }
 
         public static void SetUseAutoStop(string _value)
@@ -86,7 +86,7 @@ namespace Lab.CommonLib
 
         public static string GetAutoStopHour()
         {
-            return ReadIinFile("CONFIG", "autostophour");
+            return ReadIniFile("CONFIG", "autostophour");
         }
 
         public static void SetAutoStopHour(string _value)
@@ -96,7 +96,7 @@ namespace Lab.CommonLib
 
         public static string GetAutoStopMin()
         {
-            return ReadIinFile("CONFIG", "autostopmin");
+            return ReadIniFile("CONFIG", "autostopmin");
         }
 
         public static void SetAutoStopMin(string _value)
@@ -106,7 +106,7 @@ namespace Lab.CommonLib
 
         public static string GetUsePen()
         {
-            return ReadIinFile("CONFIG", "usepen");
+            return ReadIniFile("CONFIG", "usepen");
         }
 
         public static void SetUsePen(string _value)
@@ -126,7 +126,7 @@ namespace Lab.CommonLib
 
         public static string GetLMSHubUrl()
         {
-            return ReadIinFile("LMS", "hub_url");
+            return ReadIniFile("LMS", "hub_url");
         }
     }
 

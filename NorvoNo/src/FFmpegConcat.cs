@@ -61,7 +61,7 @@ namespace NorvoNo
                 File.WriteAllLines(list, lines);
 
                 ProcessStartInfo psi = new ProcessStartInfo();
-                psi.FileName = INIFileControl.ReadIinFile("FFMPEG", "path");
+                psi.FileName = INIFileControl.ReadIniFile("FFMPEG", "path");
                 psi.Arguments = "-y -nostdin -f concat -safe 0 -i \"" + list + "\" -c copy \"" + output + "\"";
                 psi.UseShellExecute = false;
                 psi.CreateNoWindow = true;

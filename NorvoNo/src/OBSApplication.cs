@@ -37,10 +37,10 @@ namespace NorvoNo
         public OBSApplication(string _appName)
         {
             appName = _appName;
-            host = INIFileControl.ReadIinFile("OBS", "host");
-            port = INIFileControl.ReadIinFile("OBS", "port");
-            password = INIFileControl.ReadIinFile("OBS", "password");
-            obsPath = INIFileControl.ReadIinFile("OBS", "path");
+            host = INIFileControl.ReadIniFile("OBS", "host");
+            port = INIFileControl.ReadIniFile("OBS", "port");
+            password = INIFileControl.ReadIniFile("OBS", "password");
+            obsPath = INIFileControl.ReadIniFile("OBS", "path");
         }
 
         /// <summary>
