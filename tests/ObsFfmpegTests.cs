@@ -53,7 +53,7 @@ namespace Lab.Tests
                     new OBSApplication("test").OBSStartEnc();
                     WaitFor(() => Directory.GetFiles(tmp).Length > 0, 5);
                     Thread.Sleep(1000);
-                    new OBSApplication("test").OBSStopEnd();
+                    new OBSApplication("test").OBSStopEnc();
 
                     string[] files = Directory.GetFiles(tmp);
                     Assert.Single(files);

@@ -145,7 +145,7 @@ namespace CyroRel
             }
 
             OBSApplication _app = new OBSApplication(Resources.app_name);
-            _app.OBSStopEnd();
+            _app.OBSStopEnc();
 
             // Any running LabyWait is closed before a new one starts. It is closed again once the
             // segment has settled, before the join.
@@ -438,7 +438,7 @@ namespace CyroRel
             else
             {
                 OBSApplication _app = new OBSApplication();
-                _app.OBSStopEnd();
+                _app.OBSStopEnc();
                 
                 bPaused = true;
                 pauseTime = DateTime.Now.Ticks;

@@ -73,7 +73,7 @@ namespace NorvoNo
             Close(ws);
         }
 
-        public void OBSStopEnd()
+        public void OBSStopEnc()
         {
             bool answered;
             ClientWebSocket ws = Connect(out answered);
