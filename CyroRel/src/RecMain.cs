@@ -142,7 +142,7 @@ namespace CyroRel
             PreviewCamViewer(camViewer == null);
         }
 
-        // The only method that names the WPF camera window; only the camera job calls it.
+        // The only method that names the WPF camera window; only the camera button opens it.
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void CamViewerShow(bool _show)
         {
