@@ -230,7 +230,7 @@ namespace Lab.Tests
             RecControlWin win = ShowBar(recMain);
             try
             {
-                MonitorDisplay display = new MonitorDisplay { MonitorID = 0, DisplayLeft = 0, Top = 0, DisplayWidth = 1920, DisplayHeight = 1080 };
+                MonitorDisplay display = new MonitorDisplay { MonitorID = 0, DisplayLeft = 0, DisplayTop = 0, DisplayWidth = 1920, DisplayHeight = 1080 };
                 win.ActionWinpos(display, new CyroRel.Dto.RecResolution { Width = 1920, Height = 1080 });
                 Assert.Equal(1127, win.Left);
                 // The forms keep their designed size (the font stand-in): the bar opens 393 px wide.

@@ -512,7 +512,7 @@ namespace CyroRel
             // The range window spans the whole display.
             recControlRange.Left = _dis.DisplayLeft;
             recControlRange.Width = _dis.DisplayWidth;
-            recControlRange.Top = _dis.Top;
+            recControlRange.Top = _dis.DisplayTop;
             recControlRange.Height = _dis.DisplayHeight;
 
             recControlRange.InitRect(MakeGuideRec( _dis, _res.GetRectangle()));

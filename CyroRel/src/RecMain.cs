@@ -57,7 +57,7 @@ namespace CyroRel
                 MonitorDisplay display = new MonitorDisplay();
                 display.MonitorID = i;
                 display.DisplayLeft = screen.Bounds.Left;
-                display.Top = screen.Bounds.Top;
+                display.DisplayTop = screen.Bounds.Top;
                 display.DisplayWidth = screen.Bounds.Width;
                 display.DisplayHeight = screen.Bounds.Height;
                 monitorList.Add(display);

@@ -9,7 +9,7 @@ namespace LabyMonitorDisplayCtl
     {
         public int MonitorID { get; set; }
         public int DisplayLeft { get; set; }
-        public int Top { get; set; }
+        public int DisplayTop { get; set; }
         public int DisplayWidth { get; set; }
         public int DisplayHeight { get; set; }
     }
