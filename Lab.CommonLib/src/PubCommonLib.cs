@@ -440,9 +440,9 @@ namespace Lab.CommonLib
             return strContent.Replace("'", "''");
 
         }
-        public static string GetUniqueFileNameWithPath(string dirPath, string fileN)
+        public static string GetUniqueFileNameWithPath(string dirPath, string fileName)
         {
-            string file = fileN;
+            string file = fileName;
 
             string filenameWithoutExt = System.IO.Path.GetFileNameWithoutExtension(file);
             string fileExt = System.IO.Path.GetExtension(file);
