@@ -96,16 +96,16 @@ namespace LabCam
         /// </summary>
         private static IList<string> CRLFDelimitedStringToIList(string CRLFString)
         {
-            IList<string> ilistObject = new List<string>();
+            IList<string> items = new List<string>();
             if (!string.IsNullOrEmpty(CRLFString))
             {
                 string[] crlfArray = Regex.Split(CRLFString, "\r\n");
                 foreach (string crlfItem in crlfArray)
                 {
-                    ilistObject.Add(crlfItem);
+                    items.Add(crlfItem);
                 }
             }
-            return ilistObject;
+            return items;
         }
         private void Frm_MouseDown(object sender, System.Windows.Input.MouseButtonEventArgs e)
         {
