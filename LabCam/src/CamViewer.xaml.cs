@@ -236,15 +236,15 @@ namespace LabCam
                 }
                 // If the width taken from the height is too narrow, the height follows the width
                 // instead. For 1280x720, a width of 402 gives a height of 225.
-                double tempWidth = resX * Height / resY;
+                double widthFromHeight = resX * Height / resY;
 
-                if (tempWidth < Width-2)
+                if (widthFromHeight < Width-2)
                 {
                     Height = resY * (Width-2) / resX;
                 }
                 else 
                 {
-                    Width = tempWidth;
+                    Width = widthFromHeight;
                 }
                 // The corner radius is a tenth of half the inner width, so 402 gives 20.
                 ViewBorder.CornerRadius = new CornerRadius((Width - 2) / 2 /10);
