@@ -11,9 +11,6 @@ namespace CyroRel.SubForm
     /// </summary>
     public class FrmAutoStopConfig : Form
     {
-        private const int WM_NCLBUTTONDOWN = 0xA1;
-        private const int HT_CAPTION = 0x2;
-
         private FolderBrowserDialog folderBrowserDialog1;
         private Label lblCancel;
         private PictureBox btnCancel;
@@ -146,7 +143,7 @@ namespace CyroRel.SubForm
                 // treat the following message as a press on its caption, which drags the
                 // captionless form.
                 NativeAPI.ReleaseCapture();
-                NativeAPI.SendMessage(this.Handle, WM_NCLBUTTONDOWN, HT_CAPTION, 0);
+                NativeAPI.SendMessage(this.Handle, WindowDefine.WM_NCLBUTTONDOWN, WindowDefine.HT_CAPTION, 0);
             }
         }
 
@@ -155,7 +152,7 @@ namespace CyroRel.SubForm
             if (e.Button == MouseButtons.Left)
             {
                 NativeAPI.ReleaseCapture();
-                NativeAPI.SendMessage(this.Handle, WM_NCLBUTTONDOWN, HT_CAPTION, 0);
+                NativeAPI.SendMessage(this.Handle, WindowDefine.WM_NCLBUTTONDOWN, WindowDefine.HT_CAPTION, 0);
             }
         }
 
