@@ -29,7 +29,7 @@ namespace CyroRel.SubForm
         public ComboBox cboAutoMinute;
         private Label lblResult;
         private Label lblSummary;
-        private PictureBox picLogo;
+        private PictureBox picClock;
         private Panel panel2;
         RecMain recMain = null;
         private System.ComponentModel.IContainer components = null;
@@ -66,7 +66,7 @@ namespace CyroRel.SubForm
                 this.chkUse.Tag = "on";
                 this.lblResult.Visible = true;
                 this.lblSummary.Visible = true;
-                this.picLogo.Visible = true;
+                this.picClock.Visible = true;
             }
             else
             {
@@ -74,7 +74,7 @@ namespace CyroRel.SubForm
                 this.chkUse.Tag = "off";
                 this.lblResult.Visible = false;
                 this.lblSummary.Visible = false;
-                this.picLogo.Visible = false;
+                this.picClock.Visible = false;
             }
 
             // Built from the stored values, not the current selection, e.g. hour 3 and minute 20
@@ -123,7 +123,7 @@ namespace CyroRel.SubForm
                 this.chkUse.Image = global::CyroRel.Properties.Resources.Com_checkbox_checked;
                 this.lblResult.Visible = true;
                 this.lblSummary.Visible = true;
-                this.picLogo.Visible = true;
+                this.picClock.Visible = true;
             }
             else
             {
@@ -131,7 +131,7 @@ namespace CyroRel.SubForm
                 this.chkUse.Image = global::CyroRel.Properties.Resources.Com_checkbox_bg;
                 this.lblResult.Visible = false;
                 this.lblSummary.Visible = false;
-                this.picLogo.Visible = false;
+                this.picClock.Visible = false;
             }
         }
 
@@ -230,7 +230,7 @@ namespace CyroRel.SubForm
             this.cboAutoMinute = new ComboBox();
             this.lblResult = new Label();
             this.lblSummary = new Label();
-            this.picLogo = new PictureBox();
+            this.picClock = new PictureBox();
             this.panel2 = new Panel();
             ((System.ComponentModel.ISupportInitialize)(this.btnCancel)).BeginInit();
             this.btnCancel.SuspendLayout();
@@ -242,7 +242,7 @@ namespace CyroRel.SubForm
             ((System.ComponentModel.ISupportInitialize)(this.pictureBox10)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.chkUse)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.pictureBox1)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.picLogo)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.picClock)).BeginInit();
             this.panel2.SuspendLayout();
             this.SuspendLayout();
             // 
@@ -458,21 +458,21 @@ namespace CyroRel.SubForm
             this.lblSummary.TabIndex = 166;
             this.lblSummary.Text = "''";
             // 
-            // picLogo
+            // picClock
             // 
-            this.picLogo.BackColor = Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(128)))), ((int)(((byte)(128)))));
-            this.picLogo.Image = global::CyroRel.Properties.Resources.Com_clock;
-            this.picLogo.Location = new Point(24, 131);
-            this.picLogo.Name = "picLogo";
-            this.picLogo.Size = new Size(44, 44);
-            this.picLogo.TabIndex = 167;
-            this.picLogo.TabStop = false;
-            this.picLogo.Tag = "off";
+            this.picClock.BackColor = Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(128)))), ((int)(((byte)(128)))));
+            this.picClock.Image = global::CyroRel.Properties.Resources.Com_clock;
+            this.picClock.Location = new Point(24, 131);
+            this.picClock.Name = "picClock";
+            this.picClock.Size = new Size(44, 44);
+            this.picClock.TabIndex = 167;
+            this.picClock.TabStop = false;
+            this.picClock.Tag = "off";
             // 
             // panel2
             // 
             this.panel2.BackgroundImage = global::CyroRel.Properties.Resources.Sub_bg_body;
-            this.panel2.Controls.Add(this.picLogo);
+            this.panel2.Controls.Add(this.picClock);
             this.panel2.Controls.Add(this.lblSummary);
             this.panel2.Controls.Add(this.lblResult);
             this.panel2.Controls.Add(this.cboAutoMinute);
@@ -514,7 +514,7 @@ namespace CyroRel.SubForm
             ((System.ComponentModel.ISupportInitialize)(this.pictureBox10)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.chkUse)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.pictureBox1)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.picLogo)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.picClock)).EndInit();
             this.panel2.ResumeLayout(false);
             this.panel2.PerformLayout();
             this.ResumeLayout(false);
