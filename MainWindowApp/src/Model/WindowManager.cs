@@ -74,7 +74,7 @@ namespace MainWindowApp.Model
                     return;
                 }
             }
-            log.Info(string.Format("else"));
+            log.Info("else");
 
             mainWindow.Left = SystemParameters.PrimaryScreenWidth - mainWindow.Width;
             mainWindow.Top = 0;
