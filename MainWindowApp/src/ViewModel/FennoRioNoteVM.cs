@@ -225,7 +225,7 @@ namespace MainWindowApp.ViewModel
             {
                 if (monitorScreenList.Count > currentMonitorIndex)
                 {
-                    log.Info(string.Format("SetWindowbySelectMonitor : monitorCount, curMonitorIndex : {0}, {1}", monitorScreenList.Count, currentMonitorIndex.ToString()));
+                    log.Info(string.Format("SetWindowbySelectMonitor : monitorCount, curMonitorIndex : {0}, {1}", monitorScreenList.Count, currentMonitorIndex));
                     FennoRioNoteView.Left = monitorScreenList[currentMonitorIndex].ScreenBounds.Left;
                     FennoRioNoteView.Top = monitorScreenList[currentMonitorIndex].ScreenBounds.Top;
                     FennoRioNoteView.Width = monitorScreenList[currentMonitorIndex].ScreenBounds.Width;
@@ -306,7 +306,7 @@ namespace MainWindowApp.ViewModel
                 currentMonitorIndex = curScreenIndex;
             }
 
-            log.Info(string.Format("InitializeMonitors : curMonitorIndex : {0}", currentMonitorIndex.ToString()));
+            log.Info(string.Format("InitializeMonitors : curMonitorIndex : {0}", currentMonitorIndex));
         }
 
 
