@@ -163,7 +163,7 @@ namespace MainWindowApp.ViewModel
         private void Btn_Click(object sender, RoutedEventArgs e)
         {
             // 썸네일로 되어 있는 이름을 원본이름으로 변경
-            string selectedThumFileName =
+            string originalFileName =
             Path.GetFileName((sender as WhiteboardImageButton).
             WhiteboardImageSource.ToString()).Replace(
                 FileSystemManager.Instance.GetThumbnailPostname(), "");
@@ -171,7 +171,7 @@ namespace MainWindowApp.ViewModel
             this.SelectedBoardImageFilePath =
                 Path.Combine(
                 FileSystemManager.Instance.GetWhiteboardDirectory(),
-                selectedThumFileName);
+                originalFileName);
             
             this.BoardChoiceView.Close();
         }
