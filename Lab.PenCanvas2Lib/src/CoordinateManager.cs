@@ -48,10 +48,8 @@ namespace Lab.PenCanvas2Lib
         {
             System.Console.WriteLine("CoordinateManager::SetNumberOfDrawingImageMatrix()");
 
-            double baseWidth = baseControlSize.Width / defaultImagePartWidth;
-            double baseHeight = baseControlSize.Height / defaultImagePartHeight;
-            drawingImageColumn = (int)baseWidth;
-            drawingImageRow = (int)baseHeight;
+            drawingImageColumn = (int)(baseControlSize.Width / defaultImagePartWidth);
+            drawingImageRow = (int)(baseControlSize.Height / defaultImagePartHeight);
             baseControlSize.Width = drawingImageColumn * defaultImagePartWidth;
             baseControlSize.Height = drawingImageRow * defaultImagePartHeight;
 
